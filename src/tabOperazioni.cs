@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+
+namespace MiteRel
+{
+    public partial class tabOperazioni : Form
+    {
+        public tabOperazioni()
+        {
+            InitializeComponent();
+        }
+
+        private void tabInfo_Load(object sender, EventArgs e)
+        {
+            
+        }
+
+        public void Init()
+        {
+            btnCreaFileAz.Text = Costanti.STR_BTN_CREA_FILE_AZ[(int)VarGlobali.lingua];
+            btnEeprom.Text = Costanti.STR_BTN_EEPROM[(int)VarGlobali.lingua];
+            btnAggProg.Text = Costanti.STR_BTN_AGGIORNA_PROG[(int)VarGlobali.lingua];
+            btnAggFileAzionamento.Text = Costanti.STR_BTN_AGG_FILE_CONV[(int)VarGlobali.lingua];
+            btnFirmware.Text = Costanti.STR_BTN_FIRMWARE[(int)VarGlobali.lingua];
+        }
+
+        private void btnCreaFileAz_Click(object sender, EventArgs e)
+        {
+            FileAz form = new FileAz();
+            form.init();
+            form.ShowDialog();
+            form.Dispose();
+        }
+
+        private void btnEeprom_Click(object sender, EventArgs e)
+        {
+            VarGlobali.MainForm.tabControl.SelectedIndex = 16;
+            VarGlobali.MainForm.label_sezione.Text = Costanti.STR_EEPROM[(int)VarGlobali.lingua];
+            VarGlobali.Eeprom.Init();
+            VarGlobali.Eeprom.Show(); 
+            
+        }
+
+        private void btnAggProg_Click(object sender, EventArgs e)
+        {
+            VarGlobali.MainForm.tabControl.SelectedIndex = 15;
+            VarGlobali.MainForm.label_sezione.Text = Costanti.STR_AGGIORNA_APPL[(int)VarGlobali.lingua];
+            VarGlobali.AggiornaApp.Init();
+            VarGlobali.AggiornaApp.Show(); 
+        }
+
+        private void btnAggFileAzionamento_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.OpenFileDialog OF = new System.Windows.Forms.OpenFileDialog();
+            OF.Title = Costanti.STR_COPIA_FILE[(int)VarGlobali.lingua];
+            OF.Filter = Costanti.STR_TUTTI_I_FILE[(int)VarGlobali.lingua];
+            OF.FilterIndex = 2;
+            OF.RestoreDirectory = true;
+
+            if (OF.ShowDialog() == DialogResult.OK)
+            {
+                string sourceFile = OF.FileName;
+                string targetPath = Application.StartupPath + @"\azionamenti\" + OF.SafeFileName;
+                
+                try
+                {
+                    System.IO.File.Copy(sourceFile, targetPath, true);
+                }
+                catch
+                {
+                    MessageBox.Show(this, Costanti.STR_FILE_IN_USO[(int)VarGlobali.lingua], Costanti.STR_ATTENZIONE[(int)VarGlobali.lingua], MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                
+
+            }
+
+        }
+
+        private void btnFirmware_Click(object sender, EventArgs e)
+        {
+            DialogResult result = MessageBox.Show(this, Costanti.STR_WARNING_LOAD_FIRMWARE[(int)VarGlobali.lingua] + Environment.NewLine + Costanti.STR_PROSEGUIRE[(int)VarGlobali.lingua], Costanti.STR_ATTENZIONE[(int)VarGlobali.lingua], MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+
+            if (result == DialogResult.Yes)
+            {
+                VarGlobali.MainForm.tabControl.SelectedIndex = 14;
+                VarGlobali.MainForm.label_sezione.Text = Costanti.STR_FORM_LOAD[(int)VarGlobali.lingua];
+                VarGlobali.Firmware.Init();
+                VarGlobali.Firmware.Show();
+            }
+        }
+
+        private void btnWinHome_Click(object sender, EventArgs e)
+        {
+            if (!VarGlobali.HomeWin.Visible)
+            {
+                VarGlobali.HomeWin.InitWin();
+                VarGlobali.HomeWin.Visible = true;
+            }
+        }
+    }
+}
