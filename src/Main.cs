@@ -56,7 +56,7 @@ namespace MiteRel
 		{
 			SuspendLayout();
 			Text = Costanti.STR_APP_NAME_ES;
-			ClientSize = new Size(1200, 520);
+			ClientSize = new Size(1200, 530);
 			KeyPreview = true;
 			KeyDown += Main_KeyDown;
 			FormClosing += Main_FormClosing;
@@ -79,13 +79,13 @@ namespace MiteRel
 
 			tabControl = new TabControl();
 			tabControl.Location = new Point(200, 30);
-			tabControl.Size = new Size(990, 430);
+			tabControl.Size = new Size(990, 460);
 			tabControl.SelectedIndexChanged += delegate { label_sezione.Text = tabControl.SelectedTab.Text; };
 			Controls.Add(tabControl);
 
 			Panel barra = new Panel();
 			barra.BorderStyle = BorderStyle.Fixed3D;
-			barra.Location = new Point(200, 466);
+			barra.Location = new Point(200, 494);
 			barra.Size = new Size(990, 30);
 			Controls.Add(barra);
 			label_allarmi = etichetta(barra, 4, 2, 70, 22);

@@ -271,7 +271,7 @@ namespace MiteRel
             if (VarGlobali.param_az[i-1].valore != 0)
                 VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_PRES_ALLARMI[(int)VarGlobali.lingua], System.Drawing.Color.Red, 1);
             else
-                VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_PRES_ALLARMI[(int)VarGlobali.lingua], System.Drawing.Color.DarkGray, 0);
+                VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_NO_PRES_ALLARMI[(int)VarGlobali.lingua], System.Drawing.Color.DarkGray, 0);
         }
 
         /// <summary>

@@ -113,14 +113,15 @@ namespace MiteRel
             // conversion throws.
             VarGlobali.id_search = Convert.ToByte(cmbId.Text);
             VarGlobali.MainForm.lbl_id.Text = cmbId.Text;
-            VarGlobali.cm.IdeSet(VarGlobali.id_search);
 
             // Re-enabled only when the cmbId selection changes.
             btnCambiaId.Enabled = false;
 
+            // The new id is written to the drive at its old id, then the link moves to the new one.
             VarGlobali.txt_val_att[VarGlobali.index_id_pag, VarGlobali.index_id_pos].Text = cmbId.Text;
             VarGlobali.MainForm.lbl_id.Text = cmbId.Text;
             VarGlobali.MainForm.txt_val_KeyPress(VarGlobali.txt_val_att[VarGlobali.index_id_pag, VarGlobali.index_id_pos], null);
+            VarGlobali.cm.IdeSet(VarGlobali.id_search);
         }
 
         private void btnImposta_Click(object sender, EventArgs e)

@@ -406,9 +406,8 @@ namespace MiteRel
 
             maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, 16, Color.LightGreen);
 
-            // The target cell is located from index_conf, while the mask came from the row bound
-            // to index_imp.
-            a_config = VarGlobali.index_conf;
+            // The target cell is the one of index_imp, the row the mask came from.
+            a_config = VarGlobali.index_imp;
 
             VarGlobali.agg_impost = 1;
             label_titolo_impostazioni.BackColor = SystemColors.Control;
@@ -442,8 +441,8 @@ namespace MiteRel
 
             maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, 16, Color.LightGreen);
 
-            // Unlike the settings Write, the DSP Write looks up the cell from the same index used
-            // to read the row.
+            // Like the settings Write, the DSP Write looks up the cell from the same index used to
+            // read the row.
             a_config = VarGlobali.index_stato_dsp;
             
             VarGlobali.agg_stato_dsp = 1;

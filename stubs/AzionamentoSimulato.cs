@@ -1,8 +1,9 @@
 // Stand-in for the motor drive on the serial line, built only with the SerialPort stand-in. It
 // answers each frame of the protocol of src/ESTechProt.cs addressed to its ID (20, or the
 // environment variable MITEREL_ID_AZIONAMENTO) from its own memory: 128 parameters, 6 references,
-// a 16 KiB EEPROM and the firmware records it received. A frame with a bad XOR or another ID gets
-// no answer.
+// a 16 KiB EEPROM and the firmware records it received. Its ID is parameter 37, as in the shipped
+// drive file: writing it moves the drive to the new ID after the answer. A frame with a bad XOR or
+// another ID gets no answer.
 using System;
 using System.Collections.Generic;
 
@@ -26,6 +27,7 @@ namespace MiteRel
         /// </summary>
         public static volatile bool Collegato = true;
         public static byte Id = 20;
+        public const int PARAMETRO_ID = 37;
 
         static AzionamentoSimulato()
         {
@@ -33,6 +35,7 @@ namespace MiteRel
             if (byte.TryParse(Environment.GetEnvironmentVariable("MITEREL_ID_AZIONAMENTO"), out id))
                 Id = id;
             Parametri[0] = 0x0152;
+            Parametri[PARAMETRO_ID - 1] = Id;
         }
 
         private static byte xor(byte[] b, int n)
@@ -89,8 +92,13 @@ namespace MiteRel
                     case LEGGI_PARAM:
                         return trama(adr, cmd, parole(Parametri, adr / 2, 1), 0);
                     case SCRIVI_PARAM:
-                        Parametri[adr / 2] = parola;
-                        return trama(adr, cmd, parole(Parametri, adr / 2, 1), 0);
+                        {
+                            Parametri[adr / 2] = parola;
+                            byte[] r = trama(adr, cmd, parole(Parametri, adr / 2, 1), 0);
+                            if (adr / 2 == PARAMETRO_ID - 1)
+                                Id = (byte)parola;
+                            return r;
+                        }
                     case RIF_POS:
                     case RIF_VEL:
                         if (adr >= 1 && adr <= 6)

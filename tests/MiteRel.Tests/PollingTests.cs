@@ -1,0 +1,66 @@
+using System.Drawing;
+using MiteRel;
+using Xunit;
+
+namespace MiteRel.Tests
+{
+    /// <summary>
+    /// What the updTimer's state machine shows of each reply.
+    /// </summary>
+    public class PollingTests
+    {
+        [Fact]
+        public void UnaPaginaLettaArrivaNellaGriglia()
+        {
+            Programma.Avvia();
+            // Parameter 3 is the motor current, in tenths of an ampere.
+            AzionamentoSimulato.Parametri[2] = 125;
+            Assert.True(Programma.Attendi(() => VarGlobali.label_val_prec[0, 2].Text == (12.5).ToString()));
+            Assert.True(Programma.Attendi(() => VarGlobali.label_gauge_val[1].Text == (12.5).ToString()));
+            Assert.True(Programma.Attendi(() => VarGlobali.ssa_home[1].Value == (12.5).ToString()));
+        }
+
+        [Fact]
+        public void UnaParolaDiAllarmeAccendeLeSueLampadeEIlTestoDiStato()
+        {
+            Main m = Programma.Avvia();
+            // Alarm 1 is bit 0 (slot 15), alarm 16 bit 15 (slot 0).
+            AzionamentoSimulato.Parametri[VarGlobali.index_allarmi - 1] = 0x8001;
+            Assert.True(Programma.Attendi(() => m.lbl_allarmi.Text == Costanti.STR_PRES_ALLARMI[VarGlobali.lingua]));
+            Programma.Ui(() =>
+            {
+                Assert.Equal(Color.Red.ToArgb(), VarGlobali.label_allarmi_att[15].BackColor.ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), VarGlobali.label_allarmi_att[0].BackColor.ToArgb());
+                Assert.Equal(Color.DarkGray.ToArgb(), VarGlobali.label_allarmi_att[1].BackColor.ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), VarGlobali.label_allarmi_win_att[15].BackColor.ToArgb());
+            });
+            AzionamentoSimulato.Parametri[VarGlobali.index_allarmi - 1] = 0;
+            Assert.True(Programma.Attendi(() => m.lbl_allarmi.Text == Costanti.STR_NO_PRES_ALLARMI[VarGlobali.lingua]));
+            Programma.Ui(() => Assert.Equal(Color.DarkGray.ToArgb(), VarGlobali.label_allarmi_att[15].BackColor.ToArgb()));
+        }
+
+        [Fact]
+        public void LeRigheDiBitSeguonoLeLoroParoleTranneQuelleInModifica()
+        {
+            Programma.Avvia();
+            AzionamentoSimulato.Parametri[VarGlobali.index_stato - 1] = 0x0001;
+            AzionamentoSimulato.Parametri[VarGlobali.index_pos - 1] = 0x8000;
+            Assert.True(Programma.Attendi(() => VarGlobali.label_stato_on[15].BackColor.ToArgb() == Color.LightGreen.ToArgb()
+                                                && VarGlobali.label_posiz_on[0].BackColor.ToArgb() == Color.LightGreen.ToArgb()
+                                                && VarGlobali.temp_label_t_enable_stato.Text == Costanti.STR_ON));
+            // A settings row with pending edits keeps what the user set.
+            VarGlobali.agg_impost = 0;
+            try
+            {
+                Programma.Ui(() => VarGlobali.label_impostazioni_on[0].BackColor = Color.LightGreen);
+                AzionamentoSimulato.Parametri[VarGlobali.index_imp - 1] = 0;
+                Assert.True(Programma.Attendi(() => VarGlobali.label_val_prec[1, 9].Text == "0"));
+                Programma.Ui(() => Assert.Equal(Color.LightGreen.ToArgb(), VarGlobali.label_impostazioni_on[0].BackColor.ToArgb()));
+            }
+            finally
+            {
+                VarGlobali.agg_impost = 1;
+            }
+        }
+    }
+}
