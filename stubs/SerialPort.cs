@@ -84,7 +84,8 @@ namespace System.IO.Ports
         /// <summary>
         /// Hands what is written to the drive; the address byte sent with Mark parity before a
         /// frame is only the line's wake-up and carries no frame. The drive's answer arrives on a
-        /// worker thread, and DataReceived is raised once enough bytes are waiting.
+        /// worker thread after the time the bytes take on the line, and DataReceived is raised once
+        /// enough bytes are waiting.
         /// </summary>
         public void Write(byte[] buffer, int offset, int count)
         {
@@ -99,6 +100,8 @@ namespace System.IO.Ports
                 byte[] risposta = MiteRel.AzionamentoSimulato.Rispondi(trama);
                 if (risposta == null || !aperta)
                     return;
+                // The bytes take their time on the line: 10 bits each at BaudRate.
+                Thread.Sleep(Math.Max(2, (count + risposta.Length) * 10000 / Math.Max(BaudRate, 300)));
                 lock (ricevuti)
                 {
                     foreach (byte b in risposta)
