@@ -204,6 +204,15 @@ namespace MiteRel
             btnGaugeAnnulla.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
         }
 //-------------------------------------------------------------------------
+        /// <summary>
+        /// Leaves only column 0, the item's number.
+        /// </summary>
+        private static void svuota(ListViewItem item)
+        {
+            while (item.SubItems.Count > 1)
+                item.SubItems.RemoveAt(1);
+        }
+//-------------------------------------------------------------------------
         private void listview_init(ListView l)
         {
             l.Items.Clear();
@@ -456,10 +465,9 @@ namespace MiteRel
                         // the item at position str_index[i]. An index outside 0..6 throws, and a
                         // repeated index adds a second set of columns to the same item.
                         index_val = Convert.ToInt16(str_index[i]);
-                        // The gauge, parameter and reference items are never cleared before
-                        // subitems are added, unlike the bit lists below. Loading a second file
-                        // appends further columns after the first file's values, and columns 1..7
-                        // keep showing the first file.
+                        // Like every list item, it is emptied first, so a second file replaces the
+                        // values of the first.
+                        svuota(lv_item_gauge[index_val]);
                         lv_item_gauge[index_val].SubItems.Add(str_tipo[index_val]);
                         lv_item_gauge[index_val].SubItems.Add(str_numero[index_val]);
                         lv_item_gauge[index_val].SubItems.Add(str_max[index_val]);
@@ -482,11 +490,8 @@ namespace MiteRel
                     lv_allarmi.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        // Clearing SubItems also removes the item's own text, since the first
-                        // subitem is the item text. After this call the number set in the
-                        // constructor is gone and column 0 shows the description, with column 1
-                        // empty.
-                        lv_item_allarmi[i].SubItems.Clear();
+                        // The item keeps its number in column 0; the description goes in column 1.
+                        svuota(lv_item_allarmi[i]);
                         lv_item_allarmi[i].SubItems.Add(str_descr[i]);
                         lv_allarmi.Items.Add(lv_item_allarmi[i]);
                     }
@@ -496,7 +501,7 @@ namespace MiteRel
                     lv_conf.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_conf[i].SubItems.Clear();
+                        svuota(lv_item_conf[i]);
                         lv_item_conf[i].SubItems.Add(str_descr[i]);
                         lv_conf.Items.Add(lv_item_conf[i]);
                     }
@@ -506,7 +511,7 @@ namespace MiteRel
                     lv_stato.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_stato[i].SubItems.Clear();
+                        svuota(lv_item_stato[i]);
                         lv_item_stato[i].SubItems.Add(str_descr[i]);
                         lv_stato.Items.Add(lv_item_stato[i]);
                     }
@@ -516,7 +521,7 @@ namespace MiteRel
                     lv_input.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_input[i].SubItems.Clear();
+                        svuota(lv_item_input[i]);
                         lv_item_input[i].SubItems.Add(str_descr[i]);
                         lv_input.Items.Add(lv_item_input[i]);
                     }
@@ -526,7 +531,7 @@ namespace MiteRel
                     lv_stato_pos.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_stato_pos[i].SubItems.Clear();
+                        svuota(lv_item_stato_pos[i]);
                         lv_item_stato_pos[i].SubItems.Add(str_descr[i]);
                         lv_stato_pos.Items.Add(lv_item_stato_pos[i]);
                     }
@@ -536,7 +541,7 @@ namespace MiteRel
                     lv_impost.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_impost[i].SubItems.Clear();
+                        svuota(lv_item_impost[i]);
                         lv_item_impost[i].SubItems.Add(str_descr[i]);
                         lv_impost.Items.Add(lv_item_impost[i]);
                     }
@@ -546,7 +551,7 @@ namespace MiteRel
                     lv_stato_micro.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_stato_micro[i].SubItems.Clear();
+                        svuota(lv_item_stato_micro[i]);
                         lv_item_stato_micro[i].SubItems.Add(str_descr[i]);
                         lv_stato_micro.Items.Add(lv_item_stato_micro[i]);
                     }
@@ -556,7 +561,7 @@ namespace MiteRel
                     lv_stato_dsp.Items.Clear();
                     for (int i = 0; i < 16; i++)
                     {
-                        lv_item_stato_dsp[i].SubItems.Clear();
+                        svuota(lv_item_stato_dsp[i]);
                         lv_item_stato_dsp[i].SubItems.Add(str_descr[i]);
                         lv_stato_dsp.Items.Add(lv_item_stato_dsp[i]);
                     }
@@ -569,6 +574,7 @@ namespace MiteRel
                     lv_param.Items.Clear();
                     for (int i = 0; i < 128; i++)
                     {
+                        svuota(lv_item_param[i]);
                         lv_item_param[i].SubItems.Add(str_descr[i]);
                         lv_item_param[i].SubItems.Add(str_val[i]);
                         lv_item_param[i].SubItems.Add(str_um[i]);
@@ -586,6 +592,7 @@ namespace MiteRel
                     lv_rif.Items.Clear();
                     for (int i = 0; i < 6; i++)
                     {
+                        svuota(lv_item_rif[i]);
                         lv_item_rif[i].SubItems.Add(str_descr[i]);
                         lv_item_rif[i].SubItems.Add(str_val[i]);
                         lv_item_rif[i].SubItems.Add(str_um[i]);
