@@ -216,8 +216,8 @@ namespace MiteRel
 			VarGlobali.HomeWin.Init();
 			VarGlobali.agg_impost = VarGlobali.agg_stato_dsp = VarGlobali.agg_abil_seq = 1;
 			VarGlobali.updVisual = (int)Costanti.update.UPD_NONE;
-			tabControl.SelectedIndex = Costanti.TAB_HOME;
-			label_sezione.Text = tabControl.SelectedTab.Text;
+			// Started again by the updater: the update page shows the result.
+			mostra(Environment.GetCommandLineArgs().Length > 1 ? Costanti.TAB_AGGIORNA_APP : Costanti.TAB_HOME);
 
 			VarGlobali.cm.PortInit(VarGlobali.Impostazioni.comboCOM.Text, VarGlobali.Impostazioni.comboBaud.Text, VarGlobali.Impostazioni.comboParita.Text,
 			                       VarGlobali.Impostazioni.comboDataBit.Text, VarGlobali.Impostazioni.comboStopBit.Text, lbl_id.Text);
@@ -334,6 +334,7 @@ namespace MiteRel
 			VarGlobali.Impostazioni.Init();
 			VarGlobali.Operazioni.Init();
 			VarGlobali.RicercaID.Init();
+			VarGlobali.AggiornaApp.Init();
 		}
 
 		//------------------------------------------------------------------

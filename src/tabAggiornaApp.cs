@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MiteRel
@@ -40,10 +41,11 @@ namespace MiteRel
             btn_download_agg_appl.Text = Costanti.STR_BTN_DOWNLOAD_APPL[(int)VarGlobali.lingua];
             gb_download_stato.Text = Costanti.STR_GB_STATO[(int)VarGlobali.lingua];
 
+            // Cleared before the command line is read, so the result of an update stays shown.
+            label_stato.Text = "";
+
             update.updateMe(UPDATER_PREFIX, Application.StartupPath + @"\");
             unpackCommandline();
-
-            label_stato.Text = "";
         }
 
         private void unpackCommandline()
@@ -51,7 +53,9 @@ namespace MiteRel
             bool moreArgs = false;
             String args = "";
 
-            foreach (String s in Environment.GetCommandLineArgs())
+            // The first argument is the program's own path (an absolute one, starting with '/',
+            // on Mono), not an option.
+            foreach (String s in Environment.GetCommandLineArgs().Skip(1))
             {
                 if (!moreArgs)
                     moreArgs = s.Trim().StartsWith("/");

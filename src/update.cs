@@ -74,7 +74,7 @@ namespace MiteRel
         public static void installUpdateRestart(string downloadUrl, string filename, string destinationFolder, string processToEnd,
                                                 string postProcess, string startupCommand, string updater)
         {
-            string folder = destinationFolder.Trim('"');
+            string folder = destinationFolder.Trim('"').Replace('\\', Path.DirectorySeparatorChar);
             string package = Path.Combine(folder, filename);
             WebRequest req = WebRequest.Create(downloadUrl + filename);
             using (WebResponse resp = req.GetResponse())
@@ -95,7 +95,7 @@ namespace MiteRel
             }
             // The program recognises "/:" + startupCommand as its restart after an update.
             string args = "\"" + package + "\" \"" + folder + "\" \"" + processToEnd + "\" \"" + postProcess + "\" \"/:" + startupCommand + "\"";
-            Process.Start(updater, args);
+            Process.Start(updater.Replace('\\', Path.DirectorySeparatorChar), args);
         }
     }
 }
