@@ -414,9 +414,9 @@ namespace MiteRel
 
 
         /// <summary>
-        /// When there are unsaved changes, Yes saves before hiding, No discards them and hides, and
-        /// Cancel leaves the dialog open. The form is hidden, not closed, so its state stays in
-        /// place for the next time it is shown.
+        /// When there are unsaved changes, Yes saves before closing, No discards them and closes,
+        /// and Cancel leaves the dialog open. The dialog result ends ShowDialog, which hides the
+        /// form without disposing it.
         /// </summary>
         private void btnChiudi_Click(object sender, EventArgs e)
         {
@@ -431,7 +431,7 @@ namespace MiteRel
                     btnSalva_Click(null, null);
                 }
             }
-            this.Hide();
+            this.DialogResult = DialogResult.Cancel;
         }
 
         /// <summary>

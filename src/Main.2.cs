@@ -226,12 +226,15 @@ namespace MiteRel
 		/// </summary>
 		public void invia(ESTechProt.cmd_es cmd, byte ide, byte num_param, byte[] param, int timeout)
 		{
+			VarGlobali.cm.TxPollingStop();
 			if (!polling_fermo)
 			{
 				polling_fermo = true;
 				VarGlobali.cm.pollingLock();
+				// A poll the polling timer is sending right now must go out before this command,
+				// or the two would share the protocol's frame buffer.
+				Thread.Sleep(2 * Costanti.COM_TX_POLLING);
 			}
-			VarGlobali.cm.TxPollingStop();
 			if (ComGest.comport.IsOpen)
 				VarGlobali.cm.PortSend((byte)cmd, ide, num_param, param, timeout);
 		}

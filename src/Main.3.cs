@@ -108,6 +108,7 @@ namespace MiteRel
 			doc.PrintPage += StampaPagina;
 			PrintPreviewDialog anteprima = new PrintPreviewDialog();
 			anteprima.Document = doc;
+			anteprima.ClientSize = new Size(700, 800);
 			anteprima.ShowDialog(this);
 			anteprima.Dispose();
 			doc.Dispose();

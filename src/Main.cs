@@ -351,7 +351,7 @@ namespace MiteRel
 		/// </summary>
 		private void comando(int i)
 		{
-			if (!btn[i].Enabled)
+			if (!VarGlobali.mainMenu1.MenuItems[i].Enabled)
 				return;
 			switch (i)
 			{

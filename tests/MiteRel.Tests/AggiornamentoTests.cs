@@ -6,6 +6,7 @@ using Xunit;
 
 namespace MiteRel.Tests
 {
+    [Collection("Programma")]
     public class AggiornamentoTests
     {
         [Fact]

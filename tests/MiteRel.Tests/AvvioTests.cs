@@ -7,6 +7,7 @@ using Xunit;
 
 namespace MiteRel.Tests
 {
+    [Collection("Programma")]
     public class AvvioTests
     {
         private static string FileDefault

@@ -9,6 +9,7 @@ namespace MiteRel.Tests
     /// <summary>
     /// ComGest and ESTechProt with the drive stand-in at the far end of COM1.
     /// </summary>
+    [Collection("Programma")]
     public class ComunicazioneTests
     {
         [Fact]

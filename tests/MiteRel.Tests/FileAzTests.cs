@@ -10,6 +10,7 @@ namespace MiteRel.Tests
     /// <summary>
     /// The drive-file editor, opened from Altre operazioni and driven through its own handlers.
     /// </summary>
+    [Collection("Programma")]
     public class FileAzTests
     {
         private static T Campo<T>(object o, string nome)
@@ -103,6 +104,7 @@ namespace MiteRel.Tests
             Assert.Equal(80, (int)VarGlobali.gauge[1].MaxValue);
             Programma.Ui(() => VarGlobali.misc.CaricaFile(origine, 0));
             File.Delete(nuovo);
+            Assert.True(Programma.Attendi(() => VarGlobali.MainForm.Enabled), "main disabled after FileAz");
         }
     
         [Fact]
@@ -116,6 +118,7 @@ namespace MiteRel.Tests
             Dialoghi.File(origine);
             Programma.Ui(() => VarGlobali.MainForm.BeginInvoke((MethodInvoker)(() => Clicca(VarGlobali.Operazioni, "btnAggFileAzionamento_Click"))));
             Assert.True(Programma.Attendi(() => File.Exists(copia)));
+            Assert.True(Programma.Attendi(() => VarGlobali.MainForm.Enabled), "main disabled after copy");
             File.Delete(copia);
             File.Delete(origine);
         }

@@ -11,6 +11,7 @@ namespace MiteRel.Tests
     /// Operations that Main's state machine runs: ID search, memorize, parameter files, EEPROM and
     /// firmware.
     /// </summary>
+    [Collection("Programma")]
     public class OperazioniTests
     {
         private static void Clicca(object pagina, string metodo)
@@ -108,6 +109,25 @@ namespace MiteRel.Tests
             Assert.Equal(21, AzionamentoSimulato.Firmware[0].Length);
             Assert.Equal(0x40, AzionamentoSimulato.Firmware[0][20]);
             Assert.Equal(new byte[] { 0, 0, 0, 1, 0xFF }, AzionamentoSimulato.Firmware[2]);
+        }
+    
+        [Fact]
+        public void LaStampaMetteUnaPaginaDiParametriPerFoglio()
+        {
+            Main m = Programma.Avvia();
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(850, 1100))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b))
+            {
+                System.Drawing.Rectangle r = new System.Drawing.Rectangle(50, 50, 750, 1000);
+                VarGlobali.print_pag = 0;
+                for (int pagina = 1; pagina <= Costanti.NUM_PAG_POLLING; pagina++)
+                {
+                    System.Drawing.Printing.PrintPageEventArgs e = new System.Drawing.Printing.PrintPageEventArgs(g, r, r, null);
+                    Programma.Ui(() => m.StampaPagina(null, e));
+                    Assert.Equal(pagina, VarGlobali.print_pag);
+                    Assert.Equal(pagina < Costanti.NUM_PAG_POLLING, e.HasMorePages);
+                }
+            }
         }
     }
 }

@@ -7,6 +7,7 @@ namespace MiteRel.Tests
     /// <summary>
     /// What the updTimer's state machine shows of each reply.
     /// </summary>
+    [Collection("Programma")]
     public class PollingTests
     {
         [Fact]
@@ -61,6 +62,25 @@ namespace MiteRel.Tests
             {
                 VarGlobali.agg_impost = 1;
             }
+        }
+    
+        [Fact]
+        public void UnaPortaPersaLoDiceEPermetteDiRipristinare()
+        {
+            Main m = Programma.Avvia();
+            AzionamentoSimulato.Collegato = false;
+            try
+            {
+                Assert.True(Programma.Attendi(() => VarGlobali.Impostazioni.btnResetConnessione.Enabled
+                                                    && m.lbl_stato.Text == Costanti.STR_STATO_NO_LINK[VarGlobali.lingua], 15000));
+            }
+            finally
+            {
+                AzionamentoSimulato.Collegato = true;
+            }
+            Programma.Ui(() => typeof(tabImpostazioni).GetMethod("btnResetConnessione_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                                   .Invoke(VarGlobali.Impostazioni, new object[] { null, null }));
+            Assert.True(Programma.Attendi(() => m.lbl_stato.Text == Costanti.STR_STATO_RUN[VarGlobali.lingua]));
         }
     }
 }

@@ -12,9 +12,25 @@ namespace MiteRel.Tests
     /// Starts the program once, as Program.Main does, on a UI thread of its own, with the drive
     /// stand-in at the far end of COM1; tests act on the window through that thread.
     /// </summary>
+    [CollectionDefinition("Programma")]
+    public class ProgrammaCollezione : ICollectionFixture<ProgrammaCollezione.Fine>
+    {
+        /// <summary>
+        /// Closes the program after the last test, so the runner can end.
+        /// </summary>
+        public class Fine : IDisposable
+        {
+            public void Dispose()
+            {
+                Programma.Chiudi();
+            }
+        }
+    }
+
     public static class Programma
     {
         private static readonly object blocco = new object();
+        private static Thread ui;
 
         public static Main Avvia()
         {
@@ -23,7 +39,7 @@ namespace MiteRel.Tests
                 if (VarGlobali.MainForm == null)
                 {
                     ManualResetEvent pronto = new ManualResetEvent(false);
-                    Thread t = new Thread(() =>
+                    Thread t = ui = new Thread(() =>
                     {
                         Main m = new Main();
                         m.Shown += delegate { pronto.Set(); };
@@ -37,6 +53,16 @@ namespace MiteRel.Tests
                 Attendi(() => VarGlobali.main_stato == (byte)Costanti.main_st.ST_NORMALE);
                 return VarGlobali.MainForm;
             }
+        }
+
+        public static void Chiudi()
+        {
+            if (VarGlobali.MainForm == null)
+                return;
+            VarGlobali.updTimer.Stop();
+            VarGlobali.cm.PortClose();
+            VarGlobali.MainForm.Invoke((MethodInvoker)Application.ExitThread);
+            ui.Join(10000);
         }
 
         public static void Ui(Action a)

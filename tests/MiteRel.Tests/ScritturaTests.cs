@@ -9,6 +9,7 @@ namespace MiteRel.Tests
     /// <summary>
     /// Values typed by the user, turned into drive words and sent with CMD_WRITE_PARAM.
     /// </summary>
+    [Collection("Programma")]
     public class ScritturaTests
     {
         private static VarGlobali.paramTAG Param(byte dec, int min, int max, double k, byte prot)
