@@ -118,5 +118,23 @@ namespace MiteRel.Tests
                 VarGlobali.cm.IdeSet(20);
             }
         }
+    
+        [Fact]
+        public void UnRiferimentoConfermatoInModValArrivaAlConvertitore()
+        {
+            Main m = Programma.Avvia();
+            Programma.Ui(() => m.BeginInvoke((MethodInvoker)(() =>
+                typeof(Main).GetMethod("label_rif_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { VarGlobali.label_rif[1], null }))));
+            ModVal v = null;
+            Assert.True(Programma.Attendi(() => (v = Application.OpenForms["ModVal"] as ModVal) != null && v.Visible));
+            v.Invoke((MethodInvoker)delegate
+            {
+                Assert.Equal("Riferimento velocità 2", v.Text);
+                ((TextBox)typeof(ModVal).GetField("textValore", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(v)).Text = "-250";
+                ((Button)typeof(ModVal).GetField("btnConferma", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(v)).PerformClick();
+            });
+            Assert.True(Programma.Attendi(() => AzionamentoSimulato.Riferimenti[1] == (ushort)(-250 & 0xFFFF)));
+            Assert.True(Programma.Attendi(() => VarGlobali.label_rif[1].Text == "-250"));
+        }
     }
 }
