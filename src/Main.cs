@@ -406,12 +406,11 @@ namespace MiteRel
 				btn[i].Enabled = b;
 				VarGlobali.mainMenu1.MenuItems[i].Enabled = b;
 			}
-			tabControl.Enabled = b || tabControl.SelectedIndex >= Costanti.TAB_ALTRE_OPER;
 		}
 
 		private bool operazione_in_corso()
 		{
-			return VarGlobali.main_stato > (byte)Costanti.main_st.ST_NORMALE || !btn[0].Enabled;
+			return VarGlobali.main_stato > (byte)Costanti.main_st.ST_NORMALE || !VarGlobali.mainMenu1.MenuItems[0].Enabled;
 		}
 
 		private void Main_FormClosing(object sender, FormClosingEventArgs e)
