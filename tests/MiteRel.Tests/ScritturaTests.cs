@@ -116,6 +116,7 @@ namespace MiteRel.Tests
                 AzionamentoSimulato.Id = 20;
                 AzionamentoSimulato.Parametri[AzionamentoSimulato.PARAMETRO_ID - 1] = 20;
                 VarGlobali.cm.IdeSet(20);
+                Programma.Ui(() => VarGlobali.Impostazioni.cmbId.Text = m.lbl_id.Text = "20");
             }
         }
     
