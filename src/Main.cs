@@ -199,8 +199,6 @@ namespace MiteRel
 			                      VarGlobali.ParPag1, VarGlobali.ParPag2, VarGlobali.ParPag3, VarGlobali.ParPag4, VarGlobali.Info,
 			                      VarGlobali.Impostazioni, crea_riferimenti(), VarGlobali.Operazioni, VarGlobali.RicercaID,
 			                      VarGlobali.Firmware, VarGlobali.AggiornaApp, VarGlobali.Eeprom };
-			foreach (Form f in pagine)
-				ospita(f);
 			crea_griglia();
 
 			VarGlobali.Home.InitLabel();
@@ -211,6 +209,9 @@ namespace MiteRel
 			VarGlobali.HomeWin.InitLabelWin();
 
 			carica_configurazione();
+			// Shown once the language is known: the parameter pages take their headings on Load.
+			foreach (Form f in pagine)
+				ospita(f);
 			testi();
 			VarGlobali.Comandi.Init();
 			VarGlobali.HomeWin.Init();
