@@ -205,7 +205,7 @@ namespace MiteRel
 		/// <summary>
 		/// 0 while the reply is awaited, 1 when it came, 2 when it failed or timed out.
 		/// </summary>
-		private static int esito()
+		public static int esito()
 		{
 			switch ((ComGest.ComState)VarGlobali.cm.rxStato())
 			{

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml;
 
 namespace MiteRel
 {
@@ -228,12 +227,6 @@ namespace MiteRel
 			VarGlobali.updTimer.Start();
 		}
 
-		private static string nodo(XmlDocument doc, string nome)
-		{
-			XmlNodeList l = doc.GetElementsByTagName(nome);
-			return l.Count == 0 ? "" : l[0].InnerText;
-		}
-
 		private static void scegli(ComboBox c, string testo)
 		{
 			int i = c.Items.IndexOf(testo);
@@ -262,32 +255,30 @@ namespace MiteRel
 			string path = Application.StartupPath + Costanti.FILE_CONFIG;
 			if (File.Exists(path))
 			{
-				XmlDocument doc = new XmlDocument();
-				doc.Load(path);
-				string com = nodo(doc, Costanti.XML_COM);
+				string com = VarGlobali.misc.sezione_read_string(path, Costanti.XML_COM);
 				if (com.Length > 0 && !imp.comboCOM.Items.Contains(Costanti.COM + com))
 					imp.comboCOM.Items.Add(Costanti.COM + com);
 				scegli(imp.comboCOM, Costanti.COM + com);
-				scegli(imp.comboBaud, nodo(doc, Costanti.XML_BAUDRATE));
-				scegli(imp.comboParita, nodo(doc, Costanti.XML_PARITA));
-				scegli(imp.comboDataBit, nodo(doc, Costanti.XML_DATABIT));
-				scegli(imp.comboStopBit, nodo(doc, Costanti.XML_STOPBIT));
-				scegli(imp.cmbProtocollo, nodo(doc, Costanti.XML_PROTOCOLLO));
-				scegli(imp.cmbId, nodo(doc, Costanti.XML_ID));
+				scegli(imp.comboBaud, VarGlobali.misc.sezione_read_string(path, Costanti.XML_BAUDRATE));
+				scegli(imp.comboParita, VarGlobali.misc.sezione_read_string(path, Costanti.XML_PARITA));
+				scegli(imp.comboDataBit, VarGlobali.misc.sezione_read_string(path, Costanti.XML_DATABIT));
+				scegli(imp.comboStopBit, VarGlobali.misc.sezione_read_string(path, Costanti.XML_STOPBIT));
+				scegli(imp.cmbProtocollo, VarGlobali.misc.sezione_read_string(path, Costanti.XML_PROTOCOLLO));
+				scegli(imp.cmbId, VarGlobali.misc.sezione_read_string(path, Costanti.XML_ID));
 				if (imp.cmbId.Text.Length > 0)
 					lbl_id.Text = imp.cmbId.Text;
 				int lingua;
-				if (int.TryParse(nodo(doc, Costanti.XML_LINGUA), out lingua) && lingua >= 0 && lingua < Costanti.STR_LINGUA.Length)
+				if (int.TryParse(VarGlobali.misc.sezione_read_string(path, Costanti.XML_LINGUA), out lingua) && lingua >= 0 && lingua < Costanti.STR_LINGUA.Length)
 				{
 					VarGlobali.lingua = (byte)lingua;
 					imp.comboLingua.SelectedIndex = lingua;
 				}
 				double polling;
-				if (double.TryParse(nodo(doc, Costanti.XML_TEMPO_POLLING), out polling) && polling > 0)
+				if (double.TryParse(VarGlobali.misc.sezione_read_string(path, Costanti.XML_TEMPO_POLLING), out polling) && polling > 0)
 					VarGlobali.tempo_polling = polling;
-				imp.chkPosizionatore.Checked = nodo(doc, Costanti.XML_POSIZIONATORE) == Costanti.STR_SI;
+				imp.chkPosizionatore.Checked = VarGlobali.misc.sezione_read_string(path, Costanti.XML_POSIZIONATORE) == Costanti.STR_SI;
 				// The first selection of the drive type loads its default file (tabImpostazioni).
-				scegli(imp.cmbSelAzionamento, nodo(doc, Costanti.XML_TIPO));
+				scegli(imp.cmbSelAzionamento, VarGlobali.misc.sezione_read_string(path, Costanti.XML_TIPO));
 			}
 			VarGlobali.id_search = Convert.ToByte(lbl_id.Text);
 			imp.lbl_conf_ser.Text = imp.comboCOM.Text + ", " + imp.comboBaud.Text + ", " +

@@ -196,7 +196,7 @@ namespace MiteRel
 						else
 							VarGlobali.main_stato = (byte)Costanti.main_st.ST_EEPROM_READ_TX;
 					}
-					else if (r == (int)ComGest.ComState.STATO_RX_KO || r == (int)ComGest.ComState.STATO_RX_TIMEOUT || !ComGest.comport.IsOpen)
+					else if (Main.esito() == 2)
 						fine(Costanti.STR_STATO_NO_LINK[VarGlobali.lingua] + " - " + Costanti.STR_OPERAZIONE_ANNULLATA[VarGlobali.lingua], false);
 					break;
 
@@ -221,7 +221,7 @@ namespace MiteRel
 						else
 							VarGlobali.main_stato = (byte)Costanti.main_st.ST_EEPROM_WRITE_TX;
 					}
-					else if (r == (int)ComGest.ComState.STATO_RX_KO || r == (int)ComGest.ComState.STATO_RX_TIMEOUT || !ComGest.comport.IsOpen)
+					else if (Main.esito() == 2)
 						fine(Costanti.STR_STATO_NO_LINK[VarGlobali.lingua] + " - " + Costanti.STR_OPERAZIONE_ANNULLATA[VarGlobali.lingua], false);
 					break;
 			}
