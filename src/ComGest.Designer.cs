@@ -51,6 +51,7 @@ namespace MiteRel
         public static SerialPort comport = new SerialPort();
         public static byte[] gabola = new byte[2];
         public static ESTechProt Protocol = new ESTechProt();
+        private readonly object linea = new object();
 
         /* stato lato rx */
         public enum ComState
@@ -77,6 +78,8 @@ namespace MiteRel
          ****************************************************/
         public void PortInit(string s_port, string s_baud, string s_par, string s_databit, string s_stopbit, string id)
         {
+            // A port set up again leaves no timer of the previous set-up running.
+            PortClose();
             Protocol.Init();
             com_data.tipo_polling = 0;
             com_param.port = s_port;
@@ -127,6 +130,8 @@ namespace MiteRel
             comport.ReadTimeout =(int) Convert.ToUInt16 (450);
             comport.WriteTimeout = (int)Convert.ToUInt16(50);
 
+            comport.DataReceived -= new SerialDataReceivedEventHandler(comport_DataReceived);
+            comport.ErrorReceived -= new SerialErrorReceivedEventHandler(comport_ErrorReceived);
             comport.DataReceived += new SerialDataReceivedEventHandler(comport_DataReceived);
             comport.ErrorReceived += new SerialErrorReceivedEventHandler(comport_ErrorReceived);
 
@@ -164,8 +169,6 @@ namespace MiteRel
         {
             try
             {
-                comport.Close();
-
                 if (VarGlobali.timer_tx_polling != null)
                 {
                     VarGlobali.timer_tx_polling.Stop();
@@ -174,6 +177,8 @@ namespace MiteRel
                 {
                     VarGlobali.timer_rx_msg.Stop();
                 }
+
+                comport.Close();
             }
             catch
             {
@@ -306,8 +311,12 @@ namespace MiteRel
          */
         public void txPolling(object source, System.Timers.ElapsedEventArgs e)
         {
-            if ((com_data.ms != MS_INIT) && (com_data.ms != MS_WAIT))
-                return;
+            lock (linea)
+            {
+                if ((com_data.ms != MS_INIT) && (com_data.ms != MS_WAIT))
+                    return;
+                com_data.ms = MS_RX_MSG;
+            }
 
             if (VarGlobali.timer_rx_msg != null)
             {
@@ -315,8 +324,6 @@ namespace MiteRel
 
             }
             TxPollingStop();
-
-            com_data.ms = MS_RX_MSG;
 
             /* preimpostazione del messaggio da inviare */
             switch (com_data.tipo_polling)
@@ -353,6 +360,22 @@ namespace MiteRel
             com_data.ide = ide;
         }
 
+        /*
+         * impegnaLinea
+         * Passa a MS_RX_MSG se nessun messaggio è in corso. Controllo e impostazione sono un solo
+         * passo, così un comando e il polling (thread del timer) non trasmettono insieme.
+         */
+        private bool impegnaLinea()
+        {
+            lock (linea)
+            {
+                if (com_data.ms == MS_RX_MSG)
+                    return false;
+                com_data.ms = MS_RX_MSG;
+                return true;
+            }
+        }
+
         public void PortSend(byte cmd, byte ide, byte num_param, byte[] param, int rx_timeout)
         {
             
@@ -360,14 +383,13 @@ namespace MiteRel
             {
                 System.Windows.Forms.Application.DoEvents();
             }
-            while (com_data.ms == MS_RX_MSG);
+            while (!impegnaLinea());
 
             TxPollingStop();
             if (VarGlobali.timer_rx_msg != null)
             {
                 VarGlobali.timer_rx_msg.Enabled = false;
             }
-            com_data.ms = MS_RX_MSG;
             
             
             
@@ -415,13 +437,12 @@ namespace MiteRel
             {
                 System.Windows.Forms.Application.DoEvents();
             }
-            while (com_data.ms == MS_RX_MSG);
+            while (!impegnaLinea());
 
             if (VarGlobali.timer_rx_msg != null)
             {
                 VarGlobali.timer_rx_msg.Enabled = false;
             }
-            com_data.ms = MS_RX_MSG;
 
             Protocol.MsgTx(cmd, ide, 0, param);
             com_data.tx_len = Protocol.TxLenGet();
@@ -473,6 +494,8 @@ namespace MiteRel
             }
             catch
             {
+                com_data.rx_stato = (byte)ComState.STATO_RX_KO;
+                com_data.ms = MS_WAIT;
                 comport.Close();
                 if (VarGlobali.timer_tx_polling != null)
                 {
@@ -502,11 +525,11 @@ namespace MiteRel
         public void rxTimeout(object source, System.Timers.ElapsedEventArgs e)
         {
 
-            if (com_param.errore == 1)
-                return;
-
-            if (!comport.IsOpen)
+            // With the port lost or closed no reply can come; the line is freed, or the next
+            // PortSend would wait for it forever.
+            if ((com_param.errore == 1) || !comport.IsOpen)
             {
+                com_data.ms = MS_WAIT;
                 return;
             }
 

@@ -438,7 +438,8 @@ namespace MiteRel
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti] = param[par_rimanenti + 1];
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 1 + 1];
                     }
-                    par_rimanenti -= 3;
+                    // The XOR follows the num_param data bytes, whether their count is odd or even.
+                    par_rimanenti = num_param - 2;
                     rx_att = (int)msg_pos.ES_POS_STOP + 2;
                     len_tx = (int)msg_pos.ES_POS_STOP + 1 + par_rimanenti;
 
@@ -467,7 +468,8 @@ namespace MiteRel
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti] = param[par_rimanenti + 1];
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 1 + 1];
                     }
-                    par_rimanenti -= 3;
+                    // The XOR follows the num_param data bytes, whether their count is odd or even.
+                    par_rimanenti = num_param - 2;
                     rx_att = (int)msg_pos.ES_POS_STOP + 2;
                     len_tx = (int)msg_pos.ES_POS_STOP + 1 + par_rimanenti;
 

@@ -118,7 +118,7 @@ namespace MiteRel
 		{
 			int i = (int)((Label)sender).Tag;
 			ModVal m = new ModVal();
-			m.Load += delegate { m.setTitolo(label_rif_nome[i].Text); };
+			m.setTitolo(label_rif_nome[i].Text);
 			m.valorePrec(VarGlobali.label_rif[i].Text);
 			if (m.ShowDialog(this) == DialogResult.OK)
 			{
@@ -231,9 +231,6 @@ namespace MiteRel
 			{
 				polling_fermo = true;
 				VarGlobali.cm.pollingLock();
-				// A poll the polling timer is sending right now must go out before this command,
-				// or the two would share the protocol's frame buffer.
-				Thread.Sleep(2 * Costanti.COM_TX_POLLING);
 			}
 			if (ComGest.comport.IsOpen)
 				VarGlobali.cm.PortSend((byte)cmd, ide, num_param, param, timeout);
@@ -293,7 +290,7 @@ namespace MiteRel
 					if (!inviato)
 					{
 						inviato = true;
-						invia(ESTechProt.cmd_es.CMD_WRITE_FLASH, ide, 2, new byte[] { 0, 0, 0 }, 0);
+						invia(ESTechProt.cmd_es.CMD_WRITE_FLASH, ide, 3, new byte[] { 0, 0, 0 }, 0);
 					}
 					else if (esito() != 0)
 					{

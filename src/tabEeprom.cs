@@ -203,11 +203,11 @@ namespace MiteRel
 				case Costanti.main_st.ST_EEPROM_WRITE_TX:
 					int n = VarGlobali.buf_page_wr + 1;
 					mostra(Costanti.STR_OP_SCRITTURA_EEPROM, n);
-					// param[0] is the block, then its 64 bytes and the pad byte the frame carries.
-					byte[] param = new byte[BYTE_BLOCCO + 3];
+					// param[0] is the block, then its 64 bytes.
+					byte[] param = new byte[BYTE_BLOCCO + 1];
 					param[0] = (byte)n;
 					Array.Copy(VarGlobali.buf_hex, (n - 1) * BYTE_BLOCCO, param, 1, BYTE_BLOCCO);
-					VarGlobali.MainForm.invia(ESTechProt.cmd_es.CMD_WRITE_EEPROM, ide, BYTE_BLOCCO + 2, param, Costanti.COM_RX_TIMEOUT_EEPROM);
+					VarGlobali.MainForm.invia(ESTechProt.cmd_es.CMD_WRITE_EEPROM, ide, BYTE_BLOCCO + 1, param, Costanti.COM_RX_TIMEOUT_EEPROM);
 					VarGlobali.main_stato = (byte)Costanti.main_st.ST_EEPROM_WRITE_RX;
 					break;
 

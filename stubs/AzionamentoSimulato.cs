@@ -116,7 +116,7 @@ namespace MiteRel
                             return trama(adr, cmd, d, (byte)(adr >= 254 ? 2 : 0));
                         }
                     case SCRIVI_EEPROM:
-                        Array.Copy(f, 4, Eeprom, adr * 32, Math.Min(64, n - 7));
+                        Array.Copy(f, 4, Eeprom, adr * 32, Math.Min(64, n - 6));
                         return trama(adr, cmd, new byte[2], 0);
                     case FW_START:
                         Firmware.Clear();

@@ -85,12 +85,14 @@ namespace System.IO.Ports
         /// Hands what is written to the drive; the address byte sent with Mark parity before a
         /// frame is only the line's wake-up and carries no frame. The drive's answer arrives on a
         /// worker thread after the time the bytes take on the line, and DataReceived is raised once
-        /// enough bytes are waiting.
+        /// enough bytes are waiting. With the drive unplugged the write fails.
         /// </summary>
         public void Write(byte[] buffer, int offset, int count)
         {
             if (!aperta)
                 throw new InvalidOperationException("The port is closed.");
+            if (!MiteRel.AzionamentoSimulato.Collegato)
+                throw new IOException("The device is not connected.");
             if (Parity == Parity.Mark && count == 1)
                 return;
             byte[] trama = new byte[count];

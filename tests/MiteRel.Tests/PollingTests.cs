@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Threading;
 using MiteRel;
 using Xunit;
 
@@ -68,18 +70,29 @@ namespace MiteRel.Tests
         public void UnaPortaPersaLoDiceEPermetteDiRipristinare()
         {
             Main m = Programma.Avvia();
+            Action ripristina = () => Programma.Ui(() => typeof(tabImpostazioni).GetMethod("btnResetConnessione_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                                                            .Invoke(VarGlobali.Impostazioni, new object[] { null, null }));
             AzionamentoSimulato.Collegato = false;
             try
             {
                 Assert.True(Programma.Attendi(() => VarGlobali.Impostazioni.btnResetConnessione.Enabled
                                                     && m.lbl_stato.Text == Costanti.STR_STATO_NO_LINK[VarGlobali.lingua], 15000));
+                // The failed write leaves the line free for the next command.
+                Assert.True(Programma.Attendi(() => VarGlobali.cm.com_data.ms == ComGest.MS_WAIT));
+
+                // Ripristina with the drive still unplugged: the port does not open (a message says
+                // so), and the poll that cannot be answered does not hold the line.
+                Dialoghi.Messaggio("OK");
+                ripristina();
+                Thread.Sleep(1500);
+                Assert.False(ComGest.comport.IsOpen);
+                Assert.Equal(ComGest.MS_WAIT, VarGlobali.cm.com_data.ms);
             }
             finally
             {
                 AzionamentoSimulato.Collegato = true;
             }
-            Programma.Ui(() => typeof(tabImpostazioni).GetMethod("btnResetConnessione_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                                   .Invoke(VarGlobali.Impostazioni, new object[] { null, null }));
+            ripristina();
             Assert.True(Programma.Attendi(() => m.lbl_stato.Text == Costanti.STR_STATO_RUN[VarGlobali.lingua]));
         }
     }
