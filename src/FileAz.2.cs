@@ -414,6 +414,7 @@ namespace MiteRel
                     int index_val;
 
                     FileStream f = (FileStream)myStream;
+                    myStream.Close();
 
                     gb_gauge.Enabled = true;
                     gb_imp1.Enabled = true;
@@ -451,7 +452,7 @@ namespace MiteRel
                     cb_fw.Text = Convert.ToString(index_val);
 
                     // The file is read by path, not through the open stream: every reader receives
-                    // f.Name, so the stream only serves to pick the file and is closed at the end.
+                    // f.Name, so the stream only serves to pick the file and is closed at once.
                     index_val = m.numero_parametro_read("stato_convertitore_par", f.Name.ToString());
                     cb_stato_conv.Text = Convert.ToString(index_val);
 
@@ -629,7 +630,6 @@ namespace MiteRel
                         VarGlobali.tipo_protocollo = Convert.ToInt16(str);
                     }
                     tb_azionamento.Text = m.sezione_read_string(f.Name.ToString(), "tipo");
-                    myStream.Close();
                 }
             }
             // Save stays disabled after a load, and also after a cancelled dialog, until an entry

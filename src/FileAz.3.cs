@@ -216,15 +216,16 @@ namespace MiteRel
              
         /// <summary>
         /// btnSalva.Enabled also serves as the "unsaved changes" flag. Edit handlers set it to true
-        /// and btnChiudi_Click reads it, so it is cleared here as the save starts.
+        /// and btnChiudi_Click reads it, so it is cleared here once a file is chosen; a cancelled
+        /// dialog leaves it set.
         /// </summary>
         private void btnSalva_Click(object sender, EventArgs e)
         {
-            btnSalva.Enabled = false;
             SaveFileDialog save1 = new SaveFileDialog();
             save1.Filter = "File Xml (*.xml)|*.xml";
             if (save1.ShowDialog() == DialogResult.OK)
             {
+                btnSalva.Enabled = false;
                 // An existing file is removed first, so the new document fully replaces it.
                 if (File.Exists(save1.FileName)) File.Delete(save1.FileName);
 
@@ -415,8 +416,8 @@ namespace MiteRel
 
         /// <summary>
         /// When there are unsaved changes, Yes saves before closing, No discards them and closes,
-        /// and Cancel leaves the dialog open. The dialog result ends ShowDialog, which hides the
-        /// form without disposing it.
+        /// and Cancel, or a save whose file dialog is cancelled, leaves the dialog open. The dialog
+        /// result ends ShowDialog, which hides the form without disposing it.
         /// </summary>
         private void btnChiudi_Click(object sender, EventArgs e)
         {
@@ -429,6 +430,8 @@ namespace MiteRel
                 if (dlg == DialogResult.Yes)
                 {
                     btnSalva_Click(null, null);
+                    if (btnSalva.Enabled)
+                        return;
                 }
             }
             this.DialogResult = DialogResult.Cancel;

@@ -11,6 +11,8 @@ namespace MiteRel
         public ModVal()
         {
             InitializeComponent();
+            // Set here, not on Load, so a title given with setTitolo before the first display stays.
+            this.Text = Costanti.STR_FORM_MODVAL[(int)VarGlobali.lingua];
         }
 
         /* 
@@ -19,10 +21,6 @@ namespace MiteRel
         
         private void ModVal_Load(object sender, EventArgs e)
         {
-            // Load runs only on first display, so a title set with setTitolo before then is
-            // overwritten here.
-            this.Text = Costanti.STR_FORM_MODVAL[(int)VarGlobali.lingua];
-            
             label_val_prec.Text = Costanti.STR_LABEL_VAL_PREC[(int)VarGlobali.lingua];
             label_nuovo_val.Text = Costanti.STR_LABEL_VAL_NUOVO[(int)VarGlobali.lingua];
 

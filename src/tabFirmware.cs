@@ -256,6 +256,8 @@ namespace MiteRel
 
             btnChiudi.Enabled = false;
             btnAnnulla.Enabled = true;
+            // An Annulla pressed after an earlier upload or an empty file does not stop this one.
+            flagAnnulla = 0;
 
             // apro file di testo
             int lines = 0;
@@ -345,7 +347,7 @@ namespace MiteRel
                 if (flagAnnulla != 0) fine = flagAnnulla;
             }
             VarGlobali.updTimer.Interval = 200;
-            while (VarGlobali.main_stato != 2) { }
+            while (VarGlobali.main_stato != 2) Application.DoEvents();
             // Reset so the next upload starts with no result pending.
             VarGlobali.op_stato = 0;
 

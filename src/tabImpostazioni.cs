@@ -109,9 +109,14 @@ namespace MiteRel
 
         private void btnCambiaId_Click(object sender, EventArgs e)
         {
-            // cmbId is editable, so its text must be a decimal number from 0 to 255 or the
-            // conversion throws.
-            VarGlobali.id_search = Convert.ToByte(cmbId.Text);
+            // cmbId is editable: a text that is not a number from 0 to 255 is refused.
+            byte id;
+            if (!byte.TryParse(cmbId.Text, out id))
+            {
+                MessageBox.Show(Costanti.STR_VALORE_NON_VALIDO[VarGlobali.lingua]);
+                return;
+            }
+            VarGlobali.id_search = id;
             VarGlobali.MainForm.lbl_id.Text = cmbId.Text;
 
             // Re-enabled only when the cmbId selection changes.
@@ -140,10 +145,6 @@ namespace MiteRel
             VarGlobali.Impostazioni.lbl_conf_ser.Text += comboStopBit.Text;
 
             VarGlobali.Home.lbl_seriale.Text = VarGlobali.Impostazioni.lbl_conf_ser.Text;
-
-            // The port is closed before validation, so a failed check below returns with the port
-            // still closed.
-            VarGlobali.cm.PortClose();
 
             // Each check overwrites errore, so only the last failing one is shown; an empty cmbId
             // masks all the others.
@@ -187,6 +188,9 @@ namespace MiteRel
                 btnImposta.Enabled = true;
                 return;
             }
+
+            // The port is closed only once the settings are valid, to be opened again with them.
+            VarGlobali.cm.PortClose();
            
             pathCfgFile = Application.StartupPath + "\\azionamenti\\config.xml";
 
@@ -196,76 +200,82 @@ namespace MiteRel
             }
 
             StreamWriter sw = new StreamWriter(pathCfgFile);
-            XmlTextWriter xmlWriter = new XmlTextWriter(sw);
-
-            xmlWriter.Formatting = Formatting.Indented;
-            xmlWriter.Indentation = 1;
-            xmlWriter.IndentChar = '\t';
-
-            xmlWriter.WriteStartDocument();
-
-            xmlWriter.WriteStartElement("azionamento");
-
-            xmlWriter.WriteStartElement("tipo");
-            xmlWriter.WriteString(cmbSelAzionamento.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("protocollo");
-            xmlWriter.WriteString(cmbProtocollo.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("posizionatore");
-            if (chkPosizionatore.Checked)
+            try
             {
-                xmlWriter.WriteString("si");
+                XmlTextWriter xmlWriter = new XmlTextWriter(sw);
+
+                xmlWriter.Formatting = Formatting.Indented;
+                xmlWriter.Indentation = 1;
+                xmlWriter.IndentChar = '\t';
+
+                xmlWriter.WriteStartDocument();
+
+                xmlWriter.WriteStartElement("azionamento");
+
+                xmlWriter.WriteStartElement("tipo");
+                xmlWriter.WriteString(cmbSelAzionamento.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("protocollo");
+                xmlWriter.WriteString(cmbProtocollo.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("posizionatore");
+                if (chkPosizionatore.Checked)
+                {
+                    xmlWriter.WriteString("si");
+                }
+                else
+                {
+                    xmlWriter.WriteString("no");
+                }
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("seriale");
+
+                xmlWriter.WriteStartElement("com");
+                // Keeps everything after the first three characters, so "COM5" is stored as "5"; the
+                // port name needs at least three characters.
+                xmlWriter.WriteString(comboCOM.Text.Substring(3));
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("baudrate");
+                xmlWriter.WriteString(comboBaud.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("parita");
+                xmlWriter.WriteString(comboParita.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("databit");
+                xmlWriter.WriteString(comboDataBit.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("stopbit");
+                xmlWriter.WriteString(comboStopBit.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("id");
+                xmlWriter.WriteString(cmbId.Text);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("lingua");
+                // The language is saved as its list index, not its text; with nothing selected this
+                // writes -1.
+                xmlWriter.WriteString(comboLingua.SelectedIndex.ToString());
+                xmlWriter.WriteEndElement();
+
+                // Closes seriale; the next call closes azionamento.
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteEndDocument();
             }
-            else
+            finally
             {
-                xmlWriter.WriteString("no");
+                sw.Close();
             }
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("seriale");
-
-            xmlWriter.WriteStartElement("com");
-            // Keeps everything after the first three characters, so "COM5" is stored as "5"; the
-            // port name needs at least three characters.
-            xmlWriter.WriteString(comboCOM.Text.Substring(3));
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("baudrate");
-            xmlWriter.WriteString(comboBaud.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("parita");
-            xmlWriter.WriteString(comboParita.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("databit");
-            xmlWriter.WriteString(comboDataBit.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("stopbit");
-            xmlWriter.WriteString(comboStopBit.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("id");
-            xmlWriter.WriteString(cmbId.Text);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("lingua");
-            // The language is saved as its list index, not its text; with nothing selected this
-            // writes -1.
-            xmlWriter.WriteString(comboLingua.SelectedIndex.ToString());
-            xmlWriter.WriteEndElement();
-
-            // Closes seriale; the next call closes azionamento.
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteEndDocument();
-            sw.Close();
 
             // Stays disabled until one of the change handlers enables it again.
             btnImposta.Enabled = false;

@@ -6,7 +6,8 @@ namespace MiteRel.Tests
 {
     /// <summary>
     /// Answers the next modal window the program opens (a file dialog or a message box), as a user
-    /// would, from a thread of its own.
+    /// would, from a thread of its own. A window that does not open leaves the test to fail on what
+    /// it then finds.
     /// </summary>
     public static class Dialoghi
     {
@@ -19,7 +20,7 @@ namespace MiteRel.Tests
                         return f;
                 Thread.Sleep(20);
             }
-            throw new TimeoutException("no window opened");
+            return null;
         }
 
         private static T Trova<T>(Control c, Func<T, bool> quale) where T : Control
@@ -37,15 +38,22 @@ namespace MiteRel.Tests
         }
 
         /// <summary>
-        /// Types file in the next file dialog and confirms it.
+        /// Types file in the next file dialog and confirms it; with file null, cancels the dialog.
         /// </summary>
         public static void File(string file)
         {
             new Thread(() =>
             {
                 Form f = Attendi(x => x.GetType().Name == "DialogForm");
+                if (f == null)
+                    return;
                 f.Invoke((MethodInvoker)delegate
                 {
+                    if (file == null)
+                    {
+                        Trova<Button>(f, b => b.Text.Replace("&", "") == "Cancel").PerformClick();
+                        return;
+                    }
                     Trova<ComboBox>(f, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                     Trova<Button>(f, b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
                 });
@@ -60,7 +68,8 @@ namespace MiteRel.Tests
             new Thread(() =>
             {
                 Form f = Attendi(x => x.GetType().Name == "MessageBoxForm");
-                f.Invoke((MethodInvoker)delegate { Trova<Button>(f, b => b.Text.Replace("&", "") == testo).PerformClick(); });
+                if (f != null)
+                    f.Invoke((MethodInvoker)delegate { Trova<Button>(f, b => b.Text.Replace("&", "") == testo).PerformClick(); });
             }) { IsBackground = true }.Start();
         }
     }

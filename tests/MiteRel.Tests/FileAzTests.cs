@@ -34,7 +34,7 @@ namespace MiteRel.Tests
         private static void Carica(FileAz f, string file)
         {
             Dialoghi.File(file);
-            f.BeginInvoke((MethodInvoker)(() => Clicca(f, "btnCarica_Click")));
+            f.Invoke((MethodInvoker)(() => Clicca(f, "btnCarica_Click")));
             Assert.True(Programma.Attendi(() => Campo<ListView>(f, "lv_param").Items.Count == 128));
         }
 
@@ -88,6 +88,12 @@ namespace MiteRel.Tests
                     Campo<TextBox>(f, "tb_descr1").Text = "Vettoriale";
                     Clicca(f, "btnConferma1_Click");
                 });
+                // Yes, then a cancelled file dialog: nothing is written, so the editor stays open
+                // with its changes still unsaved.
+                Dialoghi.Messaggio("Yes");
+                Dialoghi.File(null);
+                f.Invoke((MethodInvoker)(() => Clicca(f, "btnChiudi_Click")));
+                f.Invoke((MethodInvoker)(() => Assert.True(f.Visible && Campo<Button>(f, "btnSalva").Enabled)));
                 Dialoghi.Messaggio("No");
                 f.BeginInvoke((MethodInvoker)(() => Clicca(f, "btnChiudi_Click")));
                 Assert.True(Programma.Attendi(() => !f.Visible));

@@ -87,11 +87,14 @@ namespace MiteRel.Tests
             Assert.Equal(AzionamentoSimulato.Eeprom[100], letti[100]);
 
             letti[5] = 0xAA;
+            letti[63] = 0x66;
             letti[8000] = 0x55;
             File.WriteAllBytes(file, letti);
             Programma.Ui(() => VarGlobali.Eeprom.AvviaScrittura(file));
             Assert.True(Programma.Attendi(() => Normale() && AzionamentoSimulato.Eeprom[8000] == 0x55, 30000));
             Assert.Equal(0xAA, AzionamentoSimulato.Eeprom[5]);
+            // The last byte of a block too.
+            Assert.Equal(0x66, AzionamentoSimulato.Eeprom[63]);
             File.Delete(file);
         }
 
@@ -99,12 +102,35 @@ namespace MiteRel.Tests
         public void IlFirmwareArrivaRecordPerRecord()
         {
             Programma.Avvia();
-            VarGlobali.fw_buf = new[] { ":10010000214601360121470136007EFE09D2190140", ":100110002146017E17C20001FF5F16002148011928", "", ":00000001FF" };
-            VarGlobali.fw_riga_max = 4;
-            VarGlobali.op_stato = 0;
-            VarGlobali.main_stato_nuovo = 10;
-            Assert.True(Programma.Attendi(() => VarGlobali.op_stato == 1 && Normale(), 20000));
-            VarGlobali.op_stato = 0;
+            string vuoto = Path.GetTempFileName();
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { ":10010000214601360121470136007EFE09D2190140", ":100110002146017E17C20001FF5F16002148011928", "", ":00000001FF" });
+            tabFirmware fw = VarGlobali.Firmware;
+            Func<string, Control> campo = nome => (Control)typeof(tabFirmware).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fw);
+            Dialoghi.Messaggio("Yes");
+            Programma.Ui(() => Clicca(VarGlobali.Operazioni, "btnFirmware_Click"));
+            try
+            {
+                // An empty file sends nothing and leaves Annulla enabled: pressing it then does not
+                // stop the next upload.
+                Programma.Ui(() =>
+                {
+                    campo("textFile").Text = vuoto;
+                    Clicca(fw, "btnCarica_Click");
+                    Clicca(fw, "btnAnnulla_Click");
+                    campo("textFile").Text = file;
+                    fw.BeginInvoke((MethodInvoker)(() => Clicca(fw, "btnCarica_Click")));
+                });
+                Assert.True(Programma.Attendi(() => campo("label_load").Text == Costanti.STR_FINE_UPLOAD[VarGlobali.lingua] && campo("btnChiudi").Enabled, 20000),
+                            campo("label_load").Text);
+            }
+            finally
+            {
+                Programma.Ui(() => Clicca(fw, "btnChiudi_Click"));
+                File.Delete(vuoto);
+                File.Delete(file);
+            }
+            Assert.True(Normale());
             Assert.Equal(3, AzionamentoSimulato.Firmware.Count);
             Assert.Equal(21, AzionamentoSimulato.Firmware[0].Length);
             Assert.Equal(0x40, AzionamentoSimulato.Firmware[0][20]);

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -98,14 +99,21 @@ namespace MiteRel.Tests
         public void CambiaIdScriveIlNuovoIdAlConvertitoreESpostaIlCollegamento()
         {
             Main m = Programma.Avvia();
+            Action<string> cambia = id => Programma.Ui(() =>
+            {
+                VarGlobali.Impostazioni.cmbId.Text = id;
+                typeof(tabImpostazioni).GetMethod("btnCambiaId_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(VarGlobali.Impostazioni, new object[] { null, null });
+            });
             try
             {
-                Programma.Ui(() =>
-                {
-                    VarGlobali.Impostazioni.cmbId.Text = "7";
-                    typeof(tabImpostazioni).GetMethod("btnCambiaId_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(VarGlobali.Impostazioni, new object[] { null, null });
-                });
+                // A text that is no ID is refused with a message; the link stays where it was.
+                Dialoghi.Messaggio("OK");
+                cambia("7a");
+                Assert.Equal(20, VarGlobali.cm.com_data.ide);
+                Assert.Equal("20", Programma.Ui(() => m.lbl_id.Text));
+
+                cambia("7");
                 Assert.True(Programma.Attendi(() => AzionamentoSimulato.Id == 7));
                 Assert.Equal(7, VarGlobali.cm.com_data.ide);
                 AzionamentoSimulato.Parametri[110] = 777;
