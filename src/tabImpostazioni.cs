@@ -109,9 +109,10 @@ namespace MiteRel
 
         private void btnCambiaId_Click(object sender, EventArgs e)
         {
-            // cmbId is editable: a text that is not a number from 0 to 255 is refused.
+            // cmbId is editable: a text that is not an ID of the list (IDE_MIN..IDE_MAX) is refused
+            // before anything changes.
             byte id;
-            if (!byte.TryParse(cmbId.Text, out id))
+            if (!byte.TryParse(cmbId.Text, out id) || id < Costanti.IDE_MIN || id > Costanti.IDE_MAX)
             {
                 MessageBox.Show(Costanti.STR_VALORE_NON_VALIDO[VarGlobali.lingua]);
                 return;

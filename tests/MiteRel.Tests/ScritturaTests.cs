@@ -107,11 +107,15 @@ namespace MiteRel.Tests
             });
             try
             {
-                // A text that is no ID is refused with a message; the link stays where it was.
-                Dialoghi.Messaggio("OK");
-                cambia("7a");
-                Assert.Equal(20, VarGlobali.cm.com_data.ide);
-                Assert.Equal("20", Programma.Ui(() => m.lbl_id.Text));
+                // A text that is no ID of the list is refused with a message; the link stays where
+                // it was.
+                foreach (string errato in new[] { "7a", "40" })
+                {
+                    Dialoghi.Messaggio("OK");
+                    cambia(errato);
+                    Assert.Equal(20, VarGlobali.cm.com_data.ide);
+                    Assert.Equal("20", Programma.Ui(() => m.lbl_id.Text));
+                }
 
                 cambia("7");
                 Assert.True(Programma.Attendi(() => AzionamentoSimulato.Id == 7));
