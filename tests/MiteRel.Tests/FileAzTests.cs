@@ -74,6 +74,9 @@ namespace MiteRel.Tests
                 {
                     Assert.Equal("Velocità di lavoro", Campo<ListView>(f, "lv_param").Items[9].SubItems[1].Text);
                     Assert.Equal("80", Campo<ListView>(f, "lv_gauge").Items[1].SubItems[3].Text);
+                    // The second load replaces the first one's columns.
+                    Assert.Equal(8, Campo<ListView>(f, "lv_gauge").Items[1].SubItems.Count);
+                    Assert.Equal(10, Campo<ListView>(f, "lv_param").Items[9].SubItems.Count);
                     Assert.Equal("Sovracorrente", Campo<ListView>(f, "lv_allarmi").Items[0].SubItems[1].Text);
                     Assert.Equal("1", Campo<ListView>(f, "lv_allarmi").Items[0].Text);
                 });
