@@ -100,15 +100,15 @@ namespace MiteRel
 		{
 			// The language is cast to int and used as an index into each string table, so every
 			// table needs an entry for every language value.
-			this.Text = "Nordvale Systems - " + Costanti.STR_MENU_ALLARMI[(int)VarGlobali.lingua];
+			this.Text = "Nordvale Systems - " + Costanti.STR_MENU_ALLARMI[VarGlobali.lingua];
 			// The headings are written to the form held in VarGlobali.AllarmiWin, while the title
 			// and buttons are set on this instance. They match only when this form is that one,
 			// and VarGlobali.AllarmiWin must be set first.
-			VarGlobali.AllarmiWin.label_allarme1.Text = Costanti.STR_LABEL_DESCR_ALL[(int)VarGlobali.lingua];
-			VarGlobali.AllarmiWin.label_alm1_att.Text = Costanti.STR_LABEL_ALL_ATT[(int)VarGlobali.lingua];
-			VarGlobali.AllarmiWin.label_alm1_mem.Text = Costanti.STR_LABEL_ALL_MEM[(int)VarGlobali.lingua];
-			btnChiudi.Text = Costanti.STR_BTN_CHIUDI[(int)VarGlobali.lingua];
-			btnReset.Text = Costanti.STR_BTN_RESET_ALL[(int)VarGlobali.lingua];
+			VarGlobali.AllarmiWin.label_allarme1.Text = Costanti.STR_LABEL_DESCR_ALL[VarGlobali.lingua];
+			VarGlobali.AllarmiWin.label_alm1_att.Text = Costanti.STR_LABEL_ALL_ATT[VarGlobali.lingua];
+			VarGlobali.AllarmiWin.label_alm1_mem.Text = Costanti.STR_LABEL_ALL_MEM[VarGlobali.lingua];
+			btnChiudi.Text = Costanti.STR_BTN_CHIUDI[VarGlobali.lingua];
+			btnReset.Text = Costanti.STR_BTN_RESET_ALL[VarGlobali.lingua];
 		}
 
 		/// <summary>

@@ -49,7 +49,7 @@ namespace MiteRel
         public comData com_data = new comData();
 
         public static SerialPort comport = new SerialPort();
-        public static byte[] gabola = new byte[2];
+        public static byte[] buf_indirizzo = new byte[2];
         public static ESTechProt Protocol = new ESTechProt();
         private readonly object linea = new object();
 
@@ -91,11 +91,11 @@ namespace MiteRel
 
             if (id.Length == 0)
             {
-                com_data.ide = gabola[0] = 20;
+                com_data.ide = buf_indirizzo[0] = Costanti.IDE_STD;
             }
             else
             {
-                com_data.ide = gabola[0] = Convert.ToByte(id);
+                com_data.ide = buf_indirizzo[0] = Convert.ToByte(id);
             }
 
             com_data.rx_len = 0;
@@ -114,7 +114,7 @@ namespace MiteRel
 
             VarGlobali.timer_rx_msg = new System.Timers.Timer();
             VarGlobali.timer_rx_msg.Elapsed += new System.Timers.ElapsedEventHandler(rxTimeout);
-            VarGlobali.timer_rx_msg.Interval = 450;
+            VarGlobali.timer_rx_msg.Interval = Costanti.COM_RX_TIMEOUT;
             VarGlobali.timer_rx_msg.Enabled = false;
 
 
@@ -124,11 +124,11 @@ namespace MiteRel
             } 
 
             comport.BaudRate = Convert.ToInt32 (com_param.baud);
-            comport.DataBits = (int)Convert.ToUInt16(com_param.databit);
+            comport.DataBits = Convert.ToUInt16(com_param.databit);
             comport.StopBits = _port_conv_stopbit(com_param.stopbit);
-            comport.Handshake = _port_conv_handshake("None");
-            comport.ReadTimeout =(int) Convert.ToUInt16 (450);
-            comport.WriteTimeout = (int)Convert.ToUInt16(50);
+            comport.Handshake = _port_conv_handshake(Costanti.COM_HANDS_NONE);
+            comport.ReadTimeout = Costanti.COM_RX_TIMEOUT;
+            comport.WriteTimeout = 50;
 
             comport.DataReceived -= new SerialDataReceivedEventHandler(comport_DataReceived);
             comport.ErrorReceived -= new SerialErrorReceivedEventHandler(comport_ErrorReceived);
@@ -136,7 +136,7 @@ namespace MiteRel
             comport.ErrorReceived += new SerialErrorReceivedEventHandler(comport_ErrorReceived);
 
             comport.PortName = com_param.port;
-            com_data.rx_timeout = 450;
+            com_data.rx_timeout = Costanti.COM_RX_TIMEOUT;
             try
             {
                 comport.Open();
@@ -188,7 +188,7 @@ namespace MiteRel
         {
             if (VarGlobali.timer_tx_polling != null)
             {
-                VarGlobali.timer_tx_polling.Interval = 50;
+                VarGlobali.timer_tx_polling.Interval = Costanti.COM_TX_POLLING;
                 VarGlobali.timer_tx_polling.Enabled = true;
             }
         }
@@ -233,16 +233,16 @@ namespace MiteRel
         {
             switch (hs)
             {
-                case "None":
+                case Costanti.COM_HANDS_NONE:
                     return Handshake.None;
 
-                case "RTS":
+                case Costanti.COM_HANDS_RTS:
                     return Handshake.RequestToSend;
 
-                case "RTS Xon Xoff":
+                case Costanti.COM_HANDS_RTS_X:
                     return Handshake.RequestToSendXOnXOff;
 
-                case "Xon Xoff":
+                case Costanti.COM_HANDS_XON_XOFF:
                     return Handshake.XOnXOff;
 
                 default:
@@ -260,13 +260,13 @@ namespace MiteRel
             switch (sb)
             {
                 
-                case "1":
+                case Costanti.COM_STOPBIT_1:
                     return StopBits.One;
 
-                case "1.5":
+                case Costanti.COM_STOPBIT_1_5:
                     return StopBits.OnePointFive;
 
-                case "2":
+                case Costanti.COM_STOPBIT_2:
                     return StopBits.Two;
 
                 default:
@@ -283,19 +283,19 @@ namespace MiteRel
         {
             switch (par)
             {
-                case "Even":
+                case Costanti.COM_PARITY_EVEN:
                     return Parity.Even;
 
-                case "Mark":
+                case Costanti.COM_PARITY_MARK:
                     return Parity.Mark;
 
-                case "None":
+                case Costanti.COM_PARITY_NONE:
                     return Parity.None;
 
-                case "Odd":
+                case Costanti.COM_PARITY_ODD:
                     return Parity.Odd;
 
-                case "Space":
+                case Costanti.COM_PARITY_SPACE:
                     return Parity.Space;
 
                 default:
@@ -329,11 +329,11 @@ namespace MiteRel
             switch (com_data.tipo_polling)
             {
                 case (byte)txpolling_st.POLLING_PARAMETRI:
-                    Protocol.MsgTx(0, com_data.ide, 0, null);
+                    Protocol.MsgTx((byte)ESTechProt.cmd_es.CMD_POLLING, com_data.ide, 0, null);
                     break;
 
                 case (byte)txpolling_st.POLLING_RIFERIMENTI:
-                    Protocol.MsgTx(2, com_data.ide, 0, null);
+                    Protocol.MsgTx((byte)ESTechProt.cmd_es.CMD_READ_RIF_RET, com_data.ide, 0, null);
                     break;
 
                 default:
@@ -344,13 +344,13 @@ namespace MiteRel
             com_data.tx_buf = Protocol.BufGet();
 
             com_data.tx_retry = 0;
-            com_data.tx_retry_max = (int)3;
+            com_data.tx_retry_max = 3;
             sendMsg(com_data.tx_buf, com_data.tx_len);
 
             if (VarGlobali.timer_rx_msg != null)
             {
-                com_data.rx_timeout = 450;
-                VarGlobali.timer_rx_msg.Interval = 450;
+                com_data.rx_timeout = Costanti.COM_RX_TIMEOUT;
+                VarGlobali.timer_rx_msg.Interval = Costanti.COM_RX_TIMEOUT;
                 VarGlobali.timer_rx_msg.Enabled = true;
             }
         }
@@ -398,7 +398,7 @@ namespace MiteRel
             Protocol.MsgTx(cmd, ide, num_param, param);
             com_data.tx_len = Protocol.TxLenGet();
             com_data.tx_retry = 0;
-            com_data.tx_retry_max = (int)3;
+            com_data.tx_retry_max = 3;
 
             com_data.rx_len_att = Protocol.RxLenGet(); 
             com_data.tx_buf = Protocol.BufGet();
@@ -406,10 +406,10 @@ namespace MiteRel
 
             if (rx_timeout == 0)
             {
-                com_data.rx_timeout = 450;
+                com_data.rx_timeout = Costanti.COM_RX_TIMEOUT;
                 if (VarGlobali.timer_rx_msg != null)
                 {
-                    VarGlobali.timer_rx_msg.Interval = 450;
+                    VarGlobali.timer_rx_msg.Interval = Costanti.COM_RX_TIMEOUT;
                 }
             }
             else
@@ -447,16 +447,16 @@ namespace MiteRel
             Protocol.MsgTx(cmd, ide, 0, param);
             com_data.tx_len = Protocol.TxLenGet();
             com_data.tx_retry = 0;
-            com_data.tx_retry_max = (int)3;
+            com_data.tx_retry_max = 3;
 
             com_data.rx_len_att = Protocol.RxLenGet();
             com_data.tx_buf = Protocol.BufGet();
             sendMsg(com_data.tx_buf, com_data.tx_len);
 
-            com_data.rx_timeout = 450;
+            com_data.rx_timeout = Costanti.COM_RX_TIMEOUT;
             if (VarGlobali.timer_rx_msg != null)
             {
-                VarGlobali.timer_rx_msg.Interval = 450;
+                VarGlobali.timer_rx_msg.Interval = Costanti.COM_RX_TIMEOUT;
                 VarGlobali.timer_rx_msg.Enabled = true;
             }
         }
@@ -475,14 +475,14 @@ namespace MiteRel
                 switch (VarGlobali.tipo_protocollo)
                 {
                     case 0:
-                        comport.Parity = _port_conv_parity("Mark");
-                        gabola[0] = buf_tx[1];
-                        comport.Write(gabola, 0, 1);
-                        System.Threading.Thread.Sleep(3);
-                        comport.Parity = _port_conv_parity("Space");
+                        comport.Parity = _port_conv_parity(Costanti.COM_PARITY_MARK);
+                        buf_indirizzo[0] = buf_tx[1];
+                        comport.Write(buf_indirizzo, 0, 1);
+                        System.Threading.Thread.Sleep(Costanti.SEND_MSG_TIME_SLEEP);
+                        comport.Parity = _port_conv_parity(Costanti.COM_PARITY_SPACE);
                         break;
                     case 1:
-                        comport.Parity = _port_conv_parity("None");
+                        comport.Parity = _port_conv_parity(Costanti.COM_PARITY_NONE);
                         break;
                     default:
                         break;
@@ -594,8 +594,7 @@ namespace MiteRel
             {
                 if (comport.IsOpen == true)
                 {
-                    byte c;
-                    c = (byte)Convert.ToByte(comport.ReadByte());
+                    byte c = Convert.ToByte(comport.ReadByte());
                     if (i < RX_BUF_DIM)
                     {
                         com_data.rx_buf[i] = c;
@@ -611,14 +610,12 @@ namespace MiteRel
 
             if (Protocol.MsgRx(com_data.rx_buf, com_data.rx_len+com_data.rx_prec))
             {
-                int errore;
-                errore = Protocol.MsgRxErrGet();
-                switch (errore)
+                switch (Protocol.MsgRxErrGet())
                 {
-                    case 2:
+                    case ESTechProt.ES_RET_END:
                         com_data.rx_stato = (byte)ComState.STATO_RX_END;
                         break;
-                    case 3:
+                    case ESTechProt.ES_RET_DISAB:
                         com_data.rx_stato = (byte)ComState.STATO_RX_DISAB;
                         break;
                     default:

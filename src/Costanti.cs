@@ -276,7 +276,7 @@ public class Costanti {
     public const byte TAB_IMPOSTAZIONI = 10;
     public const byte TAB_RIFERIMENTI = 11;
     public const byte TAB_ALTRE_OPER = 12;
-    public const byte TAB_RICERDA_ID = 13;
+    public const byte TAB_RICERCA_ID = 13;
     public const byte TAB_FIRMWARE = 14;
     public const byte TAB_AGGIORNA_APP = 15;
     public const byte TAB_EEPROM = 16;

@@ -172,7 +172,6 @@ namespace MiteRel
 
         public bool MsgRx(byte[] msg_rx, int byte_rx)
         {
-            int i;
             int j;
             byte chk;
             byte err_cod;
@@ -246,7 +245,7 @@ namespace MiteRel
                     }
                     if (!_data_len_ok(byte_rx, 32 * 2) || tipo_pag + (32 * 2) > VarGlobali.buf_hex.Length)
                         return false;
-                    j = i = 0;
+                    j = 0;
                     for (c = 0; c < 32; c++)
                     {
                         VarGlobali.buf_hex[tipo_pag + j] = msg_rx[(int)msg_pos.ES_POS_DATA_L + (c * 2)];
@@ -269,13 +268,13 @@ namespace MiteRel
                         tipo_pag += 2;
                         tipo_pag /= 2;
                         tipo_pag--;
-                        tipo_pag *= 32;
+                        tipo_pag *= Costanti.NUM_PARAM_PER_PAG_32;
                     }
-                    if (!_data_len_ok(byte_rx, 32 * 2) || tipo_pag < 0 || tipo_pag + 32 > VarGlobali.param_az.Length)
+                    if (!_data_len_ok(byte_rx, Costanti.NUM_PARAM_PER_PAG_32 * 2) || tipo_pag < 0 || tipo_pag + Costanti.NUM_PARAM_PER_PAG_32 > VarGlobali.param_az.Length)
                         return false;
                     // Page 0..3 just received.
-                    VarGlobali.updVisual = Calc_pag_to_index(msg_rx[2]);
-                    for (c = 0; c < 32; c++)
+                    VarGlobali.updVisual = Calc_pag_to_index(msg_rx[(int)msg_pos.ES_POS_ADR_L]);
+                    for (c = 0; c < Costanti.NUM_PARAM_PER_PAG_32; c++)
                     {
                         // Little-endian word, 0..65535.
                         VarGlobali.param_az[tipo_pag + c].valore = msg_rx[(int)msg_pos.ES_POS_DATA_L + (c * 2)] +
@@ -347,9 +346,9 @@ namespace MiteRel
 
                 case ES_READ_RIF_RET:
                     // Six words into rifer_az[0..5], which needs 12 data bytes (a 19-byte reply).
-                    if (!_data_len_ok(byte_rx, 6 * 2))
+                    if (!_data_len_ok(byte_rx, Costanti.NUM_RIFER_AZ * 2))
                         return false;
-                    for (c = 0; c < 6; c++)
+                    for (c = 0; c < Costanti.NUM_RIFER_AZ; c++)
                     {
                         VarGlobali.rifer_az[c].valore =
                         msg_rx[(int)msg_pos.ES_POS_DATA_L + (c * 2)] + (msg_rx[(int)msg_pos.ES_POS_DATA_L + (c * 2) + 1] * 256);
@@ -484,7 +483,7 @@ namespace MiteRel
                     cmdbuf[(int)msg_pos.ES_POS_DATA_L + 1] = 0;
                     // Successive polls request pages 0, 1, 2, 3 and then start over.
                     pag_polling++;
-                    if (pag_polling >= 4)
+                    if (pag_polling >= Costanti.NUM_PAG_POLLING)
                         pag_polling = 0;
 
                     len_tx = (int)msg_pos.ES_POS_STOP + 1;
@@ -515,7 +514,7 @@ namespace MiteRel
                     cmdbuf[(int)msg_pos.ES_POS_ADR_L] = 0;
                     cmdbuf[(int)msg_pos.ES_POS_DATA_L] = 0;
                     cmdbuf[(int)msg_pos.ES_POS_DATA_L + 1] = 0;
-                    rx_att = 6 * 2 + 7;
+                    rx_att = Costanti.NUM_RIFER_AZ * 2 + 7;
                     cmd_tx = ES_READ_RIF_RET;
                     len_tx = (int)msg_pos.ES_POS_STOP + 1;
                     break;
@@ -581,7 +580,7 @@ namespace MiteRel
             }
             // The XOR at 6 + par_rimanenti covers every byte before it, and the stop follows. With
             // par_rimanenti 0 it covers bytes 0..5, the XOR sits at 6 and the stop at 7.
-            cmdbuf[par_rimanenti + 6] = _calc_chk(cmdbuf, ((int)msg_pos.ES_POS_STOP - 1 + par_rimanenti));
+            cmdbuf[par_rimanenti + (int)msg_pos.ES_POS_XOR] = _calc_chk(cmdbuf, ((int)msg_pos.ES_POS_STOP - 1 + par_rimanenti));
             cmdbuf[par_rimanenti + (int)msg_pos.ES_POS_STOP] = ES_STOP;
         }
 

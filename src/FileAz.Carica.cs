@@ -36,8 +36,8 @@ namespace MiteRel
 
 
             cb_tipo.Items.Clear();
-            cb_tipo.Items.Add(Costanti.STR_PARAMETRO[(int)VarGlobali.lingua]);
-            cb_tipo.Items.Add(Costanti.STR_RIFERIMENTO[(int)VarGlobali.lingua]);
+            cb_tipo.Items.Add(Costanti.STR_PARAMETRO[VarGlobali.lingua]);
+            cb_tipo.Items.Add(Costanti.STR_RIFERIMENTO[VarGlobali.lingua]);
             cb_id.Items.Clear();
             cb_fw.Items.Clear();
             cb_stato_conv.Items.Clear();
@@ -98,110 +98,110 @@ namespace MiteRel
             // Tab captions and labels come from per-language string tables indexed by
             // VarGlobali.lingua, which must therefore be a valid index into every one of these
             // arrays.
-            tabControl1.TabPages[0].Text = Costanti.STR_TC_GAUGE[(int)VarGlobali.lingua];
-            tabControl1.TabPages[1].Text = Costanti.STR_TC_IMPOSTAZIONIE_1_2[(int)VarGlobali.lingua];
-            tabControl1.TabPages[2].Text = Costanti.STR_TC_IMPOSTAZIONIE_2_2[(int)VarGlobali.lingua];
-            tabControl1.TabPages[3].Text = Costanti.STR_TC_PARAMETRI[(int)VarGlobali.lingua];
-            tabControl1.TabPages[4].Text = Costanti.STR_TC_RIFERIMENTI[(int)VarGlobali.lingua];
-            tabControl1.TabPages[5].Text = Costanti.STR_TC_OPZIONI[(int)VarGlobali.lingua];
-            gb_imp1.Text = Costanti.STR_TC_IMPOSTAZIONIE_1_2[(int)VarGlobali.lingua];
-            tabImp2.Text = Costanti.STR_TC_IMPOSTAZIONIE_2_2[(int)VarGlobali.lingua];
-            gb_parametri.Text = Costanti.STR_TC_PARAMETRI[(int)VarGlobali.lingua];
-            gb_rif.Text = Costanti.STR_TC_RIFERIMENTI[(int)VarGlobali.lingua];
-            gb_opzioni.Text = Costanti.STR_TC_OPZIONI[(int)VarGlobali.lingua];
-            gb_allarmi.Text = Costanti.STR_MENU_ALLARMI[(int)VarGlobali.lingua];
-            gb_configurazione.Text = Costanti.STR_LABEL_CONF2[(int)VarGlobali.lingua];
-            gb_stato.Text = Costanti.STR_LABEL_STATO2[(int)VarGlobali.lingua];
-            gb_input.Text = Costanti.STR_LABEL_INPUT2[(int)VarGlobali.lingua];
+            tabControl1.TabPages[0].Text = Costanti.STR_TC_GAUGE[VarGlobali.lingua];
+            tabControl1.TabPages[1].Text = Costanti.STR_TC_IMPOSTAZIONIE_1_2[VarGlobali.lingua];
+            tabControl1.TabPages[2].Text = Costanti.STR_TC_IMPOSTAZIONIE_2_2[VarGlobali.lingua];
+            tabControl1.TabPages[3].Text = Costanti.STR_TC_PARAMETRI[VarGlobali.lingua];
+            tabControl1.TabPages[4].Text = Costanti.STR_TC_RIFERIMENTI[VarGlobali.lingua];
+            tabControl1.TabPages[5].Text = Costanti.STR_TC_OPZIONI[VarGlobali.lingua];
+            gb_imp1.Text = Costanti.STR_TC_IMPOSTAZIONIE_1_2[VarGlobali.lingua];
+            tabImp2.Text = Costanti.STR_TC_IMPOSTAZIONIE_2_2[VarGlobali.lingua];
+            gb_parametri.Text = Costanti.STR_TC_PARAMETRI[VarGlobali.lingua];
+            gb_rif.Text = Costanti.STR_TC_RIFERIMENTI[VarGlobali.lingua];
+            gb_opzioni.Text = Costanti.STR_TC_OPZIONI[VarGlobali.lingua];
+            gb_allarmi.Text = Costanti.STR_MENU_ALLARMI[VarGlobali.lingua];
+            gb_configurazione.Text = Costanti.STR_LABEL_CONF2[VarGlobali.lingua];
+            gb_stato.Text = Costanti.STR_LABEL_STATO2[VarGlobali.lingua];
+            gb_input.Text = Costanti.STR_LABEL_INPUT2[VarGlobali.lingua];
             lv_allarmi.Columns[1].Text = 
             lv_conf.Columns[1].Text = 
             lv_stato.Columns[1].Text =
-            lv_input.Columns[1].Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];
+            lv_input.Columns[1].Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];
             lv_stato_pos.Columns[1].Text =
             lv_impost.Columns[1].Text =
             lv_stato_micro.Columns[1].Text =
-            lv_stato_dsp.Columns[1].Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];
+            lv_stato_dsp.Columns[1].Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];
             gb_imp1_modifica_dati.Text =
             gb_imp2_modifica_dati.Text =
             gb_par_modifica_dati.Text =
-            gb_rif_modifica_dati.Text = Costanti.STR_GB_MODIFICA_DATI[(int)VarGlobali.lingua];
+            gb_rif_modifica_dati.Text = Costanti.STR_GB_MODIFICA_DATI[VarGlobali.lingua];
             label_imp1_descr.Text =
-            label_imp2_descr.Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];
+            label_imp2_descr.Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];
             btnConfermaPar.Text =
             btnConfermaRif.Text =
             btnConferma1.Text =
-            btnConferma2.Text = Costanti.STR_BTN_CONFERMA[(int)VarGlobali.lingua];
+            btnConferma2.Text = Costanti.STR_BTN_CONFERMA[VarGlobali.lingua];
             btnAnnullaPar.Text =
             btnAnnullaRif.Text =
             btnAnnulla1.Text =
-            btnAnnulla2.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
+            btnAnnulla2.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
             btnCancellaPar.Text =
             btnCancellaRif.Text =
             btnCancella1.Text =
-            btnCancella2.Text = Costanti.STR_BTN_CANCELLA[(int)VarGlobali.lingua];
-            gb_stato_posizionatore.Text = Costanti.STR_LABEL_STATO_POSIZIONATORE[(int)VarGlobali.lingua];
-            gb_impostazioni.Text = Costanti.STR_LABEL_IMPOSTAZIONI[(int)VarGlobali.lingua];
-            gb_stato_micro.Text = Costanti.STR_LABEL_STATO_MICRO[(int)VarGlobali.lingua];
-            gb_stato_dsp.Text = Costanti.STR_LABEL_STATO_DSP[(int)VarGlobali.lingua];
+            btnCancella2.Text = Costanti.STR_BTN_CANCELLA[VarGlobali.lingua];
+            gb_stato_posizionatore.Text = Costanti.STR_LABEL_STATO_POSIZIONATORE[VarGlobali.lingua];
+            gb_impostazioni.Text = Costanti.STR_LABEL_IMPOSTAZIONI[VarGlobali.lingua];
+            gb_stato_micro.Text = Costanti.STR_LABEL_STATO_MICRO[VarGlobali.lingua];
+            gb_stato_dsp.Text = Costanti.STR_LABEL_STATO_DSP[VarGlobali.lingua];
 
             //TAB GAUGE
-            gb_modifica_dati.Text = Costanti.STR_GB_MODIFICA_DATI[(int)VarGlobali.lingua];
-            label_tipo.Text = Costanti.STR_LABEL_TIPO[(int)VarGlobali.lingua];
-            label_numero.Text = Costanti.STR_LABEL_NUMERO[(int)VarGlobali.lingua];
-            label_val_max.Text = Costanti.STR_LABEL_VAL_MAX[(int)VarGlobali.lingua];
-            label_val_min.Text = Costanti.STR_LABEL_VAL_MIN[(int)VarGlobali.lingua];
-            label_passo.Text = Costanti.STR_LABEL_PASSO[(int)VarGlobali.lingua];
-            label_descrizione.Text = Costanti.STR_LABEL_DESCRIZIONE[(int)VarGlobali.lingua];
-            label_um.Text = Costanti.STR_LABEL_UM[(int)VarGlobali.lingua];
-            lv_gauge.Columns[0].Text = Costanti.STR_LABEL_NUM[(int)VarGlobali.lingua];
-            lv_gauge.Columns[1].Text = Costanti.STR_LABEL_TIPO[(int)VarGlobali.lingua];
-            lv_gauge.Columns[2].Text = Costanti.STR_LABEL_NUMERO[(int)VarGlobali.lingua];
-            lv_gauge.Columns[3].Text = Costanti.STR_LABEL_VAL_MAX[(int)VarGlobali.lingua];
-            lv_gauge.Columns[4].Text = Costanti.STR_LABEL_VAL_MIN[(int)VarGlobali.lingua];
-            lv_gauge.Columns[5].Text = Costanti.STR_LABEL_PASSO[(int)VarGlobali.lingua];
-            lv_gauge.Columns[6].Text = Costanti.STR_LABEL_DESCRIZIONE[(int)VarGlobali.lingua];
-            lv_gauge.Columns[7].Text = Costanti.STR_LABEL_UM[(int)VarGlobali.lingua];
+            gb_modifica_dati.Text = Costanti.STR_GB_MODIFICA_DATI[VarGlobali.lingua];
+            label_tipo.Text = Costanti.STR_LABEL_TIPO[VarGlobali.lingua];
+            label_numero.Text = Costanti.STR_LABEL_NUMERO[VarGlobali.lingua];
+            label_val_max.Text = Costanti.STR_LABEL_VAL_MAX[VarGlobali.lingua];
+            label_val_min.Text = Costanti.STR_LABEL_VAL_MIN[VarGlobali.lingua];
+            label_passo.Text = Costanti.STR_LABEL_PASSO[VarGlobali.lingua];
+            label_descrizione.Text = Costanti.STR_LABEL_DESCRIZIONE[VarGlobali.lingua];
+            label_um.Text = Costanti.STR_LABEL_UM[VarGlobali.lingua];
+            lv_gauge.Columns[0].Text = Costanti.STR_LABEL_NUM[VarGlobali.lingua];
+            lv_gauge.Columns[1].Text = Costanti.STR_LABEL_TIPO[VarGlobali.lingua];
+            lv_gauge.Columns[2].Text = Costanti.STR_LABEL_NUMERO[VarGlobali.lingua];
+            lv_gauge.Columns[3].Text = Costanti.STR_LABEL_VAL_MAX[VarGlobali.lingua];
+            lv_gauge.Columns[4].Text = Costanti.STR_LABEL_VAL_MIN[VarGlobali.lingua];
+            lv_gauge.Columns[5].Text = Costanti.STR_LABEL_PASSO[VarGlobali.lingua];
+            lv_gauge.Columns[6].Text = Costanti.STR_LABEL_DESCRIZIONE[VarGlobali.lingua];
+            lv_gauge.Columns[7].Text = Costanti.STR_LABEL_UM[VarGlobali.lingua];
             //TAB PARAMETRI
-            lv_rif.Columns[0].Text = lv_param.Columns[0].Text = Costanti.STR_LABEL_NUM[(int)VarGlobali.lingua];
-            lv_rif.Columns[1].Text = lv_param.Columns[1].Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];
-            lv_rif.Columns[2].Text = lv_param.Columns[2].Text = Costanti.STR_LABEL_VAL_PARAM[(int)VarGlobali.lingua];
-            lv_rif.Columns[3].Text = lv_param.Columns[3].Text = Costanti.STR_LABEL_UM[(int)VarGlobali.lingua];
-            lv_rif.Columns[4].Text = lv_param.Columns[4].Text = Costanti.STR_LABEL_PROTEZIONE[(int)VarGlobali.lingua];
-            lv_rif.Columns[5].Text = lv_param.Columns[5].Text = Costanti.STR_LABEL_DEC_HEX[(int)VarGlobali.lingua];
-            lv_rif.Columns[6].Text = lv_param.Columns[6].Text = Costanti.STR_LABEL_VAL_MAX2[(int)VarGlobali.lingua];
-            lv_rif.Columns[7].Text = lv_param.Columns[7].Text = Costanti.STR_LABEL_VAL_MIN2[(int)VarGlobali.lingua];
-            lv_rif.Columns[8].Text = lv_param.Columns[8].Text = Costanti.STR_LABEL_FATT_CONV[(int)VarGlobali.lingua];
-            lv_rif.Columns[9].Text = lv_param.Columns[9].Text = Costanti.STR_LABEL_PAR_CONV[(int)VarGlobali.lingua];
+            lv_rif.Columns[0].Text = lv_param.Columns[0].Text = Costanti.STR_LABEL_NUM[VarGlobali.lingua];
+            lv_rif.Columns[1].Text = lv_param.Columns[1].Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];
+            lv_rif.Columns[2].Text = lv_param.Columns[2].Text = Costanti.STR_LABEL_VAL_PARAM[VarGlobali.lingua];
+            lv_rif.Columns[3].Text = lv_param.Columns[3].Text = Costanti.STR_LABEL_UM[VarGlobali.lingua];
+            lv_rif.Columns[4].Text = lv_param.Columns[4].Text = Costanti.STR_LABEL_PROTEZIONE[VarGlobali.lingua];
+            lv_rif.Columns[5].Text = lv_param.Columns[5].Text = Costanti.STR_LABEL_DEC_HEX[VarGlobali.lingua];
+            lv_rif.Columns[6].Text = lv_param.Columns[6].Text = Costanti.STR_LABEL_VAL_MAX2[VarGlobali.lingua];
+            lv_rif.Columns[7].Text = lv_param.Columns[7].Text = Costanti.STR_LABEL_VAL_MIN2[VarGlobali.lingua];
+            lv_rif.Columns[8].Text = lv_param.Columns[8].Text = Costanti.STR_LABEL_FATT_CONV[VarGlobali.lingua];
+            lv_rif.Columns[9].Text = lv_param.Columns[9].Text = Costanti.STR_LABEL_PAR_CONV[VarGlobali.lingua];
             label_par_descrizione.Text =
-            label_rif_descrizione.Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];
+            label_rif_descrizione.Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];
             label_par_valore.Text =
-            label_rif_valore.Text = Costanti.STR_LABEL_VALORE_PARAM[(int)VarGlobali.lingua];
+            label_rif_valore.Text = Costanti.STR_LABEL_VALORE_PARAM[VarGlobali.lingua];
             label_par_um.Text =
-            label_rif_um.Text = Costanti.STR_LABEL_UM[(int)VarGlobali.lingua];
+            label_rif_um.Text = Costanti.STR_LABEL_UM[VarGlobali.lingua];
             label_par_prot.Text =
-            label_rif_prot.Text = Costanti.STR_LABEL_PROTEZIONE[(int)VarGlobali.lingua];
+            label_rif_prot.Text = Costanti.STR_LABEL_PROTEZIONE[VarGlobali.lingua];
             label_par_dec_hex.Text =
-            label_rif_dec_hex.Text = Costanti.STR_LABEL_DEC_HEX[(int)VarGlobali.lingua];
+            label_rif_dec_hex.Text = Costanti.STR_LABEL_DEC_HEX[VarGlobali.lingua];
             label_par_val_max.Text =
-            label_rif_val_max.Text = Costanti.STR_LABEL_VAL_MAX[(int)VarGlobali.lingua];
+            label_rif_val_max.Text = Costanti.STR_LABEL_VAL_MAX[VarGlobali.lingua];
             label_par_val_min.Text =
-            label_rif_val_min.Text = Costanti.STR_LABEL_VAL_MIN[(int)VarGlobali.lingua];
+            label_rif_val_min.Text = Costanti.STR_LABEL_VAL_MIN[VarGlobali.lingua];
             label_par_fatt_conv.Text =
-            label_rif_fatt_conv.Text = Costanti.STR_LABEL_FATT_CONV[(int)VarGlobali.lingua];
+            label_rif_fatt_conv.Text = Costanti.STR_LABEL_FATT_CONV[VarGlobali.lingua];
             label_par_param_conv.Text =
-            label_rif_param_conv.Text = Costanti.STR_LABEL_PAR_CONV[(int)VarGlobali.lingua];
-            label_conv.Text = Costanti.STR_LABEL_CONVERTITORE[(int)VarGlobali.lingua];
-            label_num_id.Text = Costanti.STR_LABEL_PARAM_ID[(int)VarGlobali.lingua];
-            chkPosizionatore.Text = Costanti.STR_CHK_POSIZ[(int)VarGlobali.lingua];
-            label_tipo_protocollo.Text = Costanti.STR_GB_SELEZIONE_PROT[(int)VarGlobali.lingua];
-            rbProtStandard.Text = Costanti.STR_LABEL_STANDARD[(int)VarGlobali.lingua];
-            rbProtAvanzato.Text = Costanti.STR_LABEL_AVANZATO[(int)VarGlobali.lingua];
+            label_rif_param_conv.Text = Costanti.STR_LABEL_PAR_CONV[VarGlobali.lingua];
+            label_conv.Text = Costanti.STR_LABEL_CONVERTITORE[VarGlobali.lingua];
+            label_num_id.Text = Costanti.STR_LABEL_PARAM_ID[VarGlobali.lingua];
+            chkPosizionatore.Text = Costanti.STR_CHK_POSIZ[VarGlobali.lingua];
+            label_tipo_protocollo.Text = Costanti.STR_GB_SELEZIONE_PROT[VarGlobali.lingua];
+            rbProtStandard.Text = Costanti.STR_LABEL_STANDARD[VarGlobali.lingua];
+            rbProtAvanzato.Text = Costanti.STR_LABEL_AVANZATO[VarGlobali.lingua];
             //TAB OPZIONI
-            btnCarica.Text = Costanti.STR_BTN_CARICA_FILE_AZ[(int)VarGlobali.lingua];
-            btnSalva.Text = Costanti.STR_BTN_SALVA_FILE_AZ[(int)VarGlobali.lingua];
-            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[(int)VarGlobali.lingua];
-            btnGaugeConferma.Text = Costanti.STR_BTN_CONFERMA[(int)VarGlobali.lingua];
-            btnGaugeAnnulla.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
+            btnCarica.Text = Costanti.STR_BTN_CARICA_FILE_AZ[VarGlobali.lingua];
+            btnSalva.Text = Costanti.STR_BTN_SALVA_FILE_AZ[VarGlobali.lingua];
+            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[VarGlobali.lingua];
+            btnGaugeConferma.Text = Costanti.STR_BTN_CONFERMA[VarGlobali.lingua];
+            btnGaugeAnnulla.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
         }
 //-------------------------------------------------------------------------
         /// <summary>

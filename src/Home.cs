@@ -29,9 +29,9 @@ namespace MiteRel
             /*
              * Routine di inizializzazione della pagina e di caricamento delle stringhe
              */
-            this.Text = "Northwind Systems - " + Costanti.STR_MENU_HOME[(int)VarGlobali.lingua];
+            this.Text = "Northwind Systems - " + Costanti.STR_MENU_HOME[VarGlobali.lingua];
 
-            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[(int)VarGlobali.lingua];
+            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[VarGlobali.lingua];
             return;
         }
         

@@ -123,7 +123,7 @@ namespace MiteRel
 			using (Font f = new Font("Arial", 9F), fb = new Font("Arial", 11F, FontStyle.Bold))
 			{
 				float x = e.MarginBounds.Left, y = e.MarginBounds.Top;
-				e.Graphics.DrawString(Costanti.STR_PARAMETRI_AZIONAMENTO[VarGlobali.lingua] + VarGlobali.nome_converitore + "   " +
+				e.Graphics.DrawString(Costanti.STR_PARAMETRI_AZIONAMENTO[VarGlobali.lingua] + VarGlobali.nome_convertitore + "   " +
 				                      Costanti.STR_STAMPA_PAGINA[VarGlobali.lingua] + " " + (p + 1), fb, Brushes.Black, x, y);
 				y += 30;
 				for (int r = 0; r < Costanti.NUM_PARAM_PER_PAG_32; r++, y += 20)

@@ -318,7 +318,7 @@ namespace MiteRel
 			label_id.Text = Costanti.STR_LABEL_ID[l];
 			label_drive.Text = Costanti.STR_LABEL_CONVERTITORE2[l];
 			lbl_stato.Text = Costanti.STR_STATO_INIT[l];
-			lbl_drive.Text = VarGlobali.nome_converitore;
+			lbl_drive.Text = VarGlobali.nome_convertitore;
 			VarGlobali.Allarmi.Init();
 			VarGlobali.Pannello.Init();
 			VarGlobali.Stati.Init();
@@ -350,7 +350,7 @@ namespace MiteRel
 				case 0: carica_parametri(); break;
 				case 1: salva_parametri(); break;
 				case 2: stampa(); break;
-				case 3: VarGlobali.RicercaID.Init(); mostra(Costanti.TAB_RICERDA_ID); break;
+				case 3: VarGlobali.RicercaID.Init(); mostra(Costanti.TAB_RICERCA_ID); break;
 				case 4: mostra(Costanti.TAB_STATI); break;
 				case 5: mostra(Costanti.TAB_ALLARMI); break;
 				case 6: VarGlobali.Comandi.Init(); mostra(Costanti.TAB_COMANDI); break;

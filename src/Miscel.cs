@@ -307,7 +307,7 @@ namespace MiteRel
 			sezione_read_comandi(path, ref VarGlobali.comandi_az, ref flag);
 
 			VarGlobali.tipo_protocollo = tipo_protocollo_read(path);
-			VarGlobali.nome_converitore = sezione_read_string(path, Costanti.XML_TIPO);
+			VarGlobali.nome_convertitore = sezione_read_string(path, Costanti.XML_TIPO);
 			VarGlobali.index_id = numero_parametro_read(Costanti.XML_IDENTIFICATORE_NUM_PAR, path);
 			if (VarGlobali.index_id == 0)
 				VarGlobali.index_id = Costanti.DEFAULT_NUM_PAR_ID;
@@ -355,7 +355,7 @@ namespace MiteRel
 					VarGlobali.label_home_win_str[k].Text = descr[k] + " " + um[k];
 			}
 			if (VarGlobali.MainForm != null)
-				VarGlobali.MainForm.lbl_drive.Text = VarGlobali.nome_converitore;
+				VarGlobali.MainForm.lbl_drive.Text = VarGlobali.nome_convertitore;
 		}
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace MiteRel
         {
             InitializeComponent();
             // Set here, not on Load, so a title given with setTitolo before the first display stays.
-            this.Text = Costanti.STR_FORM_MODVAL[(int)VarGlobali.lingua];
+            this.Text = Costanti.STR_FORM_MODVAL[VarGlobali.lingua];
         }
 
         /* 
@@ -21,11 +21,11 @@ namespace MiteRel
         
         private void ModVal_Load(object sender, EventArgs e)
         {
-            label_val_prec.Text = Costanti.STR_LABEL_VAL_PREC[(int)VarGlobali.lingua];
-            label_nuovo_val.Text = Costanti.STR_LABEL_VAL_NUOVO[(int)VarGlobali.lingua];
+            label_val_prec.Text = Costanti.STR_LABEL_VAL_PREC[VarGlobali.lingua];
+            label_nuovo_val.Text = Costanti.STR_LABEL_VAL_NUOVO[VarGlobali.lingua];
 
-            btnConferma.Text = Costanti.STR_BTN_CONFERMA[(int)VarGlobali.lingua];
-            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[(int)VarGlobali.lingua];
+            btnConferma.Text = Costanti.STR_BTN_CONFERMA[VarGlobali.lingua];
+            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[VarGlobali.lingua];
             return;
         }
         public void init()

@@ -215,18 +215,18 @@ namespace MiteRel
 		* 	+++strtype! in risposta a > 	
 		****************************************/
 		
-		public static paramTAG[] param_az = new paramTAG[128];			// parametri generica + quaneza
+		public static paramTAG[] param_az = new paramTAG[Costanti.NUM_PARAM_AZ];			// parametri generica + quaneza
 		
 		/// <summary>
 		/// Six multi-speed references, indexed like label_rif and label_rif_um.
 		/// </summary>
-		public static paramTAG[] rifer_az = new paramTAG[6]; 			// riferimenti multi-velocità
+		public static paramTAG[] rifer_az = new paramTAG[Costanti.NUM_RIFER_AZ]; 			// riferimenti multi-velocità
 		
 		/// <summary>
 		/// Five command/state descriptors; each pairs a byte index with a bit index for the outcome
 		/// and for the command.
 		/// </summary>
-		public static comandiTAG[] comandi_az = new comandiTAG[5];		// stati quaneza/generica + comandi a pannello
+		public static comandiTAG[] comandi_az = new comandiTAG[Costanti.NUM_COMANDI_AZ];		// stati quaneza/generica + comandi a pannello
 		
 		
 		//variabili per tabOperazioni
@@ -236,11 +236,11 @@ namespace MiteRel
 		/**********************************
 		* IDENTIFICATIVI E NOMI CONVERTITORE
 		**********************************/
-		public static string nome_converitore = "";
+		public static string nome_convertitore = "";
 		/// <summary>
 		/// 16384-byte image of the drive memory; offsets outside 0..16383 throw.
 		/// </summary>
-		public static byte[] buf_hex = new byte[16384]; 	//tutta la memoria del convertitore
+		public static byte[] buf_hex = new byte[Costanti.NUM_MAX_BYTE_BUF]; 	//tutta la memoria del convertitore
 		
 		/// <summary>
 		/// Number of reads before the main labels are first shown.
@@ -252,19 +252,19 @@ namespace MiteRel
 		public static byte num_primo_agg = 2; 	// nr di cicli iter dopo cui si skippa il primo agg se instabile convertitore firmware 5.2.x+ 
 		
 		//gauge
-		public static GroupBox[] gb_gauge = new GroupBox[7];
-        public static Label[] label_gauge_val2 = new Label[7]; //etichetta digit
-		public static Label[] label_gauge_val = new Label[7];
-		public static Label[] label_gauge_um = new Label[7];
-		public static AGauge[] gauge = new AGauge[7];
-		public static Label[] label_desc = new Label[7];
+		public static GroupBox[] gb_gauge = new GroupBox[Costanti.NUM_GAUGE];
+        public static Label[] label_gauge_val2 = new Label[Costanti.NUM_GAUGE]; //etichetta digit
+		public static Label[] label_gauge_val = new Label[Costanti.NUM_GAUGE];
+		public static Label[] label_gauge_um = new Label[Costanti.NUM_GAUGE];
+		public static AGauge[] gauge = new AGauge[Costanti.NUM_GAUGE];
+		public static Label[] label_desc = new Label[Costanti.NUM_GAUGE];
 		
 		/// <summary>
 		/// Seven gauge slots; every per-gauge array here is sized 7 and shares the same index.
 		/// </summary>
-		public static int[] index_gauge = new int[7];
+		public static int[] index_gauge = new int[Costanti.NUM_GAUGE];
 		
-		public static string[] tipo_gauge = new string[7];
+		public static string[] tipo_gauge = new string[Costanti.NUM_GAUGE];
 		
 		//ALLARMI WIN
 		public static int[] msk_val = new int[]{0x8000,0x4000,0x2000,0x1000,0x800,0x400,0x200,0x100,
@@ -287,40 +287,40 @@ namespace MiteRel
 		public static SevenSegmentArray[] ssa_home = new SevenSegmentArray[7];				//seven segments
 		
 		//stati 
-		public static Label[] label_stato_micro = new Label[16]; 		//label di nomi stati
-		public static Label[] label_stato_micro_on = new Label[16]; 		//label di nomi stati acceso
-		public static Label[] label_stato_micro_off = new Label[16]; 		//label di nomi stati spento
+		public static Label[] label_stato_micro = new Label[Costanti.NUM_STATO_MICRO]; 		//label di nomi stati
+		public static Label[] label_stato_micro_on = new Label[Costanti.NUM_STATO_MICRO]; 		//label di nomi stati acceso
+		public static Label[] label_stato_micro_off = new Label[Costanti.NUM_STATO_MICRO]; 		//label di nomi stati spento
 		
 		
-		public static Label[] label_stato_dsp= new Label[16]; 		//label di nomi stati
-		public static Label[] label_stato_dsp_on= new Label[16]; 		//label di nomi stati acceso
-		public static Label[] label_stato_dsp_off= new Label[16]; 		//label di nomi stati spento
+		public static Label[] label_stato_dsp= new Label[Costanti.NUM_STATO_DSP]; 		//label di nomi stati
+		public static Label[] label_stato_dsp_on= new Label[Costanti.NUM_STATO_DSP]; 		//label di nomi stati acceso
+		public static Label[] label_stato_dsp_off= new Label[Costanti.NUM_STATO_DSP]; 		//label di nomi stati spento
 		
 		
 		//label per abilitazioni
-		public static Label[] label_impostazioni = new Label[16]; 		//label di param
-		public static Label[] label_impostazioni_on = new Label[16]; 		//label di param
-		public static Label[] label_impostazioni_off = new Label[16]; 		//label di param
+		public static Label[] label_impostazioni = new Label[Costanti.NUM_IMPOSTAZIONI]; 		//label di param
+		public static Label[] label_impostazioni_on = new Label[Costanti.NUM_IMPOSTAZIONI]; 		//label di param
+		public static Label[] label_impostazioni_off = new Label[Costanti.NUM_IMPOSTAZIONI]; 		//label di param
 			
-		public static Label[] label_posiz = new Label[16]; 		//label di param
-		public static Label[] label_posiz_on = new Label[16]; 		//label di param
-		public static Label[] label_posiz_off = new Label[16]; 		//label di param
+		public static Label[] label_posiz = new Label[Costanti.NUM_POSIZIONATORE]; 		//label di param
+		public static Label[] label_posiz_on = new Label[Costanti.NUM_POSIZIONATORE]; 		//label di param
+		public static Label[] label_posiz_off = new Label[Costanti.NUM_POSIZIONATORE]; 		//label di param
 		
-		public static Label[] label_conf = new Label[16]; 		//label di param
-		public static Label[] label_conf_on = new Label[16]; 		//label di param
-		public static Label[] label_conf_off = new Label[16]; 		//label di param
+		public static Label[] label_conf = new Label[Costanti.NUM_CONFIG]; 		//label di param
+		public static Label[] label_conf_on = new Label[Costanti.NUM_CONFIG]; 		//label di param
+		public static Label[] label_conf_off = new Label[Costanti.NUM_CONFIG]; 		//label di param
 		
-		public static Label[] label_stato = new Label[16]; 		//label di param
-		public static Label[] label_stato_on = new Label[16]; 		//label di param
-		public static Label[] label_stato_off = new Label[16]; 		//label di param
+		public static Label[] label_stato = new Label[Costanti.NUM_STATO]; 		//label di param
+		public static Label[] label_stato_on = new Label[Costanti.NUM_STATO]; 		//label di param
+		public static Label[] label_stato_off = new Label[Costanti.NUM_STATO]; 		//label di param
 		
-		public static Label[] label_input = new Label[16]; 		//label di param
-		public static Label[] label_input_on = new Label[16]; 		//label di param
-		public static Label[] label_input_off = new Label[16]; 		//label di param
+		public static Label[] label_input = new Label[Costanti.NUM_INPUT]; 		//label di param
+		public static Label[] label_input_on = new Label[Costanti.NUM_INPUT]; 		//label di param
+		public static Label[] label_input_off = new Label[Costanti.NUM_INPUT]; 		//label di param
 		
-		public static Label[] label_abil_seq = new Label[16]; 		//label di param
-		public static Label[] label_abil_seq_on = new Label[16]; 		//label di param
-		public static Label[] label_abil_seq_off = new Label[16]; 		//label di param
+		public static Label[] label_abil_seq = new Label[Costanti.NUM_ABIL_SEQ]; 		//label di param
+		public static Label[] label_abil_seq_on = new Label[Costanti.NUM_ABIL_SEQ]; 		//label di param
+		public static Label[] label_abil_seq_off = new Label[Costanti.NUM_ABIL_SEQ]; 		//label di param
 			
 		/// <summary>
 		/// Left null here; the dimensions are chosen where they are allocated, and any access
@@ -341,7 +341,7 @@ namespace MiteRel
 		/// </summary>
 		public static Label[,] label_param = new Label[32,4];		//parametri due colonne 16 righe 0 e 1 , riferimenti  1, allarmi 2, stati  3
 		public static Label[,] label_um =new Label[32,4];			//unità di misura
-		public static Label[] label_rif= new Label[6];			//valore riferimenti
-		public static Label[] label_rif_um= new Label[6];			//um riferimenti
+		public static Label[] label_rif= new Label[Costanti.NUM_RIFER_AZ];			//valore riferimenti
+		public static Label[] label_rif_um= new Label[Costanti.NUM_RIFER_AZ];			//um riferimenti
 	}
 }

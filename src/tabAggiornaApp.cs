@@ -36,10 +36,10 @@ namespace MiteRel
         {
             btn_download_agg_appl.Enabled = false;
 
-            this.Text = Costanti.STR_FORM_AGGAPPL[(int)VarGlobali.lingua];
-            btn_check_agg_appl.Text = Costanti.STR_BTN_CHECK_AGG[(int)VarGlobali.lingua];
-            btn_download_agg_appl.Text = Costanti.STR_BTN_DOWNLOAD_APPL[(int)VarGlobali.lingua];
-            gb_download_stato.Text = Costanti.STR_GB_STATO[(int)VarGlobali.lingua];
+            this.Text = Costanti.STR_FORM_AGGAPPL[VarGlobali.lingua];
+            btn_check_agg_appl.Text = Costanti.STR_BTN_CHECK_AGG[VarGlobali.lingua];
+            btn_download_agg_appl.Text = Costanti.STR_BTN_DOWNLOAD_APPL[VarGlobali.lingua];
+            gb_download_stato.Text = Costanti.STR_GB_STATO[VarGlobali.lingua];
 
             // Cleared before the command line is read, so the result of an update stays shown.
             label_stato.Text = "";
@@ -66,7 +66,7 @@ namespace MiteRel
             if (moreArgs)
             {
                 if (args.Remove(0, 2) == "updated")
-                    label_stato.Text = UPDATE_SUCCESS[(int)VarGlobali.lingua];
+                    label_stato.Text = UPDATE_SUCCESS[VarGlobali.lingua];
             }
         }
 
@@ -76,19 +76,19 @@ namespace MiteRel
             if (info == null)
             {
                 btn_download_agg_appl.Enabled = false;
-                label_stato.Text = UPDATE_INFOERROR[(int)VarGlobali.lingua];
+                label_stato.Text = UPDATE_INFOERROR[VarGlobali.lingua];
                 return;
             }
 
             if (new Version(info[1]) > new Version(THIS_VERSION))
             {
                 btn_download_agg_appl.Enabled = true;
-                label_stato.Text = UPDATE_READY[(int)VarGlobali.lingua];
+                label_stato.Text = UPDATE_READY[VarGlobali.lingua];
             }
             else
             {
                 btn_download_agg_appl.Enabled = false;
-                label_stato.Text = UPDATE_CURRENT[(int)VarGlobali.lingua]; 
+                label_stato.Text = UPDATE_CURRENT[VarGlobali.lingua]; 
             }
         }
 

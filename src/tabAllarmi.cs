@@ -116,14 +116,14 @@ namespace MiteRel
         public void Init()
         {
             // Every caption is picked from its string table by the current language index.
-            label_allarme1.Text = Costanti.STR_LABEL_DESCR_ALL[(int)VarGlobali.lingua];
-            label_allarme2.Text = Costanti.STR_LABEL_DESCR_ALL[(int)VarGlobali.lingua];
-            label_alm1_att.Text = Costanti.STR_LABEL_ALL_ATT[(int)VarGlobali.lingua];
-            label_alm2_att.Text = Costanti.STR_LABEL_ALL_ATT[(int)VarGlobali.lingua];
-            label_alm1_mem.Text = Costanti.STR_LABEL_ALL_MEM[(int)VarGlobali.lingua];
-            label_alm2_mem.Text = Costanti.STR_LABEL_ALL_MEM[(int)VarGlobali.lingua];
-            btn_reset_alm.Text = Costanti.STR_BTN_RESET_ALL[(int)VarGlobali.lingua];
-            btnWinAlm.Text = Costanti.STR_BTN_FINESTRA_ALL[(int)VarGlobali.lingua];
+            label_allarme1.Text = Costanti.STR_LABEL_DESCR_ALL[VarGlobali.lingua];
+            label_allarme2.Text = Costanti.STR_LABEL_DESCR_ALL[VarGlobali.lingua];
+            label_alm1_att.Text = Costanti.STR_LABEL_ALL_ATT[VarGlobali.lingua];
+            label_alm2_att.Text = Costanti.STR_LABEL_ALL_ATT[VarGlobali.lingua];
+            label_alm1_mem.Text = Costanti.STR_LABEL_ALL_MEM[VarGlobali.lingua];
+            label_alm2_mem.Text = Costanti.STR_LABEL_ALL_MEM[VarGlobali.lingua];
+            btn_reset_alm.Text = Costanti.STR_BTN_RESET_ALL[VarGlobali.lingua];
+            btnWinAlm.Text = Costanti.STR_BTN_FINESTRA_ALL[VarGlobali.lingua];
             
             // The window's captions are set together with the tab's, so both follow the same
             // language.
@@ -269,9 +269,9 @@ namespace MiteRel
 
             // CALCOLO PRESENZA ALLARMI
             if (VarGlobali.param_az[i-1].valore != 0)
-                VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_PRES_ALLARMI[(int)VarGlobali.lingua], System.Drawing.Color.Red, 1);
+                VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_PRES_ALLARMI[VarGlobali.lingua], System.Drawing.Color.Red, 1);
             else
-                VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_NO_PRES_ALLARMI[(int)VarGlobali.lingua], System.Drawing.Color.DarkGray, 0);
+                VarGlobali.MainForm.aggiornaLabelAllarmi(Costanti.STR_NO_PRES_ALLARMI[VarGlobali.lingua], System.Drawing.Color.DarkGray, 0);
         }
 
         /// <summary>

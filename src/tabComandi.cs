@@ -1280,35 +1280,35 @@ namespace MiteRel
 			double k_fatt;
 			
 			//Annulla
-			btnAbilSeqAnnulla.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
+			btnAbilSeqAnnulla.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
 			//Scrivi
-			btnAbilSeqScrivi.Text = Costanti.STR_BTN_SCRIVI[(int)VarGlobali.lingua];
+			btnAbilSeqScrivi.Text = Costanti.STR_BTN_SCRIVI[VarGlobali.lingua];
 			// Nothing is pending right after loading, so Scrivi and Annulla start disabled.
 			btnAbilSeqAnnulla.Enabled = btnAbilSeqScrivi.Enabled = false;
 			
 			//Abilitazione/disabilitazione sequenze 
-			lbl_abil_seq.Text = Costanti.STR_LABEL_ABIL_SEQ[(int)VarGlobali.lingua];
+			lbl_abil_seq.Text = Costanti.STR_LABEL_ABIL_SEQ[VarGlobali.lingua];
 			
 			//Azzera
-			btnAzzeraRif.Text = Costanti.STR_BTN_AZZERA[(int)VarGlobali.lingua];
-			label_rif_digitale.Text = Costanti.STR_LABEL_RIF_DIGITALE[(int)VarGlobali.lingua];
-			label_rif_dig.Text = Costanti.STR_LABEL_RIFERIM[(int)VarGlobali.lingua];
+			btnAzzeraRif.Text = Costanti.STR_BTN_AZZERA[VarGlobali.lingua];
+			label_rif_digitale.Text = Costanti.STR_LABEL_RIF_DIGITALE[VarGlobali.lingua];
+			label_rif_dig.Text = Costanti.STR_LABEL_RIFERIM[VarGlobali.lingua];
 
-			label_taratura.Text=      Costanti.STR_LABEL_TARATURA[(int)VarGlobali.lingua];
+			label_taratura.Text=      Costanti.STR_LABEL_TARATURA[VarGlobali.lingua];
 			
-			label_cmd_taratura.Text=  Costanti.STR_LABEL_COMANDO[(int)VarGlobali.lingua];
+			label_cmd_taratura.Text=  Costanti.STR_LABEL_COMANDO[VarGlobali.lingua];
 			
-			label_periodo_onda.Text=  Costanti.STR_LABEL_PERIODO_ONDA[(int)VarGlobali.lingua];
+			label_periodo_onda.Text=  Costanti.STR_LABEL_PERIODO_ONDA[VarGlobali.lingua];
 			
-			btnAvvioTaratura.Text = Costanti.STR_BTN_AVVIO_TARATURA[(int)VarGlobali.lingua];
+			btnAvvioTaratura.Text = Costanti.STR_BTN_AVVIO_TARATURA[VarGlobali.lingua];
 			
-			label_tar_off_in_anal.Text =  Costanti.STR_LABEL_TAR_OFF_ANAL[(int)VarGlobali.lingua];
+			label_tar_off_in_anal.Text =  Costanti.STR_LABEL_TAR_OFF_ANAL[VarGlobali.lingua];
 
-			label_sw_v_enable.Text = Costanti.STR_LABEL_SW_V_ENABLE[(int)VarGlobali.lingua];
-			label_cmd_v_enable.Text = Costanti.STR_LABEL_COMANDO[(int)VarGlobali.lingua];
+			label_sw_v_enable.Text = Costanti.STR_LABEL_SW_V_ENABLE[VarGlobali.lingua];
+			label_cmd_v_enable.Text = Costanti.STR_LABEL_COMANDO[VarGlobali.lingua];
 			
-			label_sw_t_enable.Text = Costanti.STR_LABEL_SW_T_ENABLE[(int)VarGlobali.lingua];
-			label_cmd_t_enable.Text = Costanti.STR_LABEL_COMANDO[(int)VarGlobali.lingua];
+			label_sw_t_enable.Text = Costanti.STR_LABEL_SW_T_ENABLE[VarGlobali.lingua];
+			label_cmd_t_enable.Text = Costanti.STR_LABEL_COMANDO[VarGlobali.lingua];
 
 			// com_byte and com_bit are 1-based. A com_byte of 0 means the command has no
 			// parameter, and the block is skipped, leaving the labels in their designer colours.
@@ -1365,12 +1365,12 @@ namespace MiteRel
 				if(com == mask)
 				{
 					taratura_stato.BackColor = System.Drawing.Color.Red;
-					taratura_stato.Text = Costanti.STR_TARATURA_ON[(int)VarGlobali.lingua];
+					taratura_stato.Text = Costanti.STR_TARATURA_ON[VarGlobali.lingua];
 				}
 				else
 				{
 					taratura_stato.BackColor = System.Drawing.Color.LightGreen;
-					taratura_stato.Text = Costanti.STR_TARATURA_OFF[(int)VarGlobali.lingua];
+					taratura_stato.Text = Costanti.STR_TARATURA_OFF[VarGlobali.lingua];
 				}
 			}
 			
@@ -1979,12 +1979,12 @@ namespace MiteRel
 					// A set calibration bit shows red, meaning calibration is running. A clear bit
 					// shows green.
 					VarGlobali.temp_label_tar_offset.BackColor = System.Drawing.Color.Red;
-					VarGlobali.temp_label_tar_offset.Text = Costanti.STR_TARATURA_ON[(int)VarGlobali.lingua];
+					VarGlobali.temp_label_tar_offset.Text = Costanti.STR_TARATURA_ON[VarGlobali.lingua];
 				}
 				else
 				{
 					VarGlobali.temp_label_tar_offset.BackColor = System.Drawing.Color.LightGreen;
-					VarGlobali.temp_label_tar_offset.Text = Costanti.STR_TARATURA_OFF[(int)VarGlobali.lingua];
+					VarGlobali.temp_label_tar_offset.Text = Costanti.STR_TARATURA_OFF[VarGlobali.lingua];
 				}
 			}
 		}

@@ -57,11 +57,11 @@ namespace MiteRel
 
 		public void Init()
 		{
-			btnLeggi.Text = Costanti.STR_BTN_LEGGI[(int)VarGlobali.lingua];
-			btnScrivi.Text = Costanti.STR_BTN_SCRIVI[(int)VarGlobali.lingua];
-			btnAnnulla.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
-			btnChiudi.Text = Costanti.STR_BTN_CHIUDI[(int)VarGlobali.lingua];
-			gb_stato.Text = Costanti.STR_GB_STATO[(int)VarGlobali.lingua];
+			btnLeggi.Text = Costanti.STR_BTN_LEGGI[VarGlobali.lingua];
+			btnScrivi.Text = Costanti.STR_BTN_SCRIVI[VarGlobali.lingua];
+			btnAnnulla.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
+			btnChiudi.Text = Costanti.STR_BTN_CHIUDI[VarGlobali.lingua];
+			gb_stato.Text = Costanti.STR_GB_STATO[VarGlobali.lingua];
 			label_stato.Text = "";
 			progbar.Value = 0;
 			tasti(true);

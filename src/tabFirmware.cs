@@ -204,18 +204,18 @@ namespace MiteRel
         public void Init()
         {
             // Texts are arrays indexed by lingua, so lingua must be within their length.
-            this.Text = Costanti.STR_FORM_LOAD[(int)VarGlobali.lingua];
-            btnSelezione.Text = Costanti.STR_BTN_SELEZIONE_FILE[(int)VarGlobali.lingua];
-            btnCarica.Text = Costanti.STR_BTN_CARICA_FILE[(int)VarGlobali.lingua];
-            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[(int)VarGlobali.lingua];
-            gb_file_caricare.Text = Costanti.STR_GB_FILE_LOAD[(int)VarGlobali.lingua];
-            gb_file_esito.Text = Costanti.STR_GB_ESITO_LOAD[(int)VarGlobali.lingua];
+            this.Text = Costanti.STR_FORM_LOAD[VarGlobali.lingua];
+            btnSelezione.Text = Costanti.STR_BTN_SELEZIONE_FILE[VarGlobali.lingua];
+            btnCarica.Text = Costanti.STR_BTN_CARICA_FILE[VarGlobali.lingua];
+            btnChiudi.Text = Costanti.STR_BTN_CHIUDI[VarGlobali.lingua];
+            gb_file_caricare.Text = Costanti.STR_GB_FILE_LOAD[VarGlobali.lingua];
+            gb_file_esito.Text = Costanti.STR_GB_ESITO_LOAD[VarGlobali.lingua];
             label_load.Text = "";
             label_fw_avviso.Text = "";
             VarGlobali.fw_buf = null;
             btnSelezione.Enabled = true;
             textFile.Enabled = false;
-            textFile.Text = Costanti.STR_SELEZIONE_FILE[(int)VarGlobali.lingua];
+            textFile.Text = Costanti.STR_SELEZIONE_FILE[VarGlobali.lingua];
             btnCarica.Enabled = false;
             btnChiudi.Enabled = true;
             btnAnnulla.Enabled = false;
@@ -249,7 +249,7 @@ namespace MiteRel
             // reading.
             if (!File.Exists(textFile.Text))
             {
-                textFile.Text = Costanti.STR_UPLOAD_FILE_NON_ESISTE[(int)VarGlobali.lingua];
+                textFile.Text = Costanti.STR_UPLOAD_FILE_NON_ESISTE[VarGlobali.lingua];
                 btnChiudi.Enabled = true;
                 return;
             }
@@ -304,7 +304,7 @@ namespace MiteRel
             byte fine = 0;
 
             // cancellazione della memoria flash
-            label_fw_avviso.Text = Costanti.STR_CANCELLAZIONE_FLASH[(int)VarGlobali.lingua];
+            label_fw_avviso.Text = Costanti.STR_CANCELLAZIONE_FLASH[VarGlobali.lingua];
             // Faster ticks during erase and upload; afterwards 200, then tempo_polling.
             VarGlobali.updTimer.Interval = 10;
             while (VarGlobali.main_stato_nuovo != 0) Application.DoEvents();
@@ -313,12 +313,12 @@ namespace MiteRel
             VarGlobali.main_stato_nuovo = 10;
             do { Application.DoEvents(); }
             while (VarGlobali.main_stato_nuovo != 0);
-            label_fw_avviso.Text = Costanti.STR_CARICAMENTO_FLASH[(int)VarGlobali.lingua];
+            label_fw_avviso.Text = Costanti.STR_CARICAMENTO_FLASH[VarGlobali.lingua];
 
             // ciclo di lettura con aspettativa di eco
             while (fine == 0)
             {
-                label_load.Text = Costanti.STR_UPLOAD[(int)VarGlobali.lingua] + VarGlobali.fw_riga.ToString() + " / " + lines.ToString();
+                label_load.Text = Costanti.STR_UPLOAD[VarGlobali.lingua] + VarGlobali.fw_riga.ToString() + " / " + lines.ToString();
                 // Only values strictly inside the range are written; the end value is set on
                 // success.
                 if ((VarGlobali.fw_riga > progbar.Minimum) && (VarGlobali.fw_riga < progbar.Maximum))
@@ -357,9 +357,9 @@ namespace MiteRel
                 // fine caricamento
                 case 1:
                     progbar.Value = progbar.Maximum;
-                    label_load.Text = Costanti.STR_FINE_UPLOAD[(int)VarGlobali.lingua];
-                    label_load.Text = Costanti.STR_FINE_UPLOAD[(int)VarGlobali.lingua];
-                    label_fw_avviso.Text = Costanti.STR_TURN_OFF_ON[(int)VarGlobali.lingua];
+                    label_load.Text = Costanti.STR_FINE_UPLOAD[VarGlobali.lingua];
+                    label_load.Text = Costanti.STR_FINE_UPLOAD[VarGlobali.lingua];
+                    label_fw_avviso.Text = Costanti.STR_TURN_OFF_ON[VarGlobali.lingua];
                     btnSelezione.Enabled = true;
                     VarGlobali.updTimer.Interval = VarGlobali.tempo_polling;
                     break;
@@ -368,7 +368,7 @@ namespace MiteRel
                 case 2:
                     // After a timeout or cancel, only Chiudi stays usable.
                     progbar.Value = 0;
-                    label_load.Text = Costanti.STR_UPLOAD_BREAK[(int)VarGlobali.lingua];
+                    label_load.Text = Costanti.STR_UPLOAD_BREAK[VarGlobali.lingua];
                     btnCarica.Enabled = false;
                     btnSelezione.Enabled = false;
                     VarGlobali.updTimer.Interval = VarGlobali.tempo_polling;
@@ -386,11 +386,11 @@ namespace MiteRel
             progbar.Value = 0;
             btnCarica.Enabled = false;
             btnChiudi.Enabled = true;
-            label_load.Text = Costanti.STR_BTN_SELEZIONE_FILE[(int)VarGlobali.lingua];
+            label_load.Text = Costanti.STR_BTN_SELEZIONE_FILE[VarGlobali.lingua];
 
             OpenFileDialog open = new OpenFileDialog();
             open.InitialDirectory = path_firmware;
-            open.Filter = Costanti.STR_UPLOAD_SELEZIONA_FILE[(int)VarGlobali.lingua];
+            open.Filter = Costanti.STR_UPLOAD_SELEZIONA_FILE[VarGlobali.lingua];
             // 1-based, so this picks the third pattern of the localized filter.
             open.FilterIndex = 3;
             open.RestoreDirectory = true;

@@ -36,10 +36,10 @@ namespace MiteRel
 
 		public void Init()
 		{
-			titolo[0].Text = Costanti.STR_VERSIONE[(int)VarGlobali.lingua] + " " + Costanti.STR_APP_NAME_ES;
-			titolo[1].Text = Costanti.STR_TIPO_CONVERTITORE[(int)VarGlobali.lingua];
-			titolo[2].Text = Costanti.STR_VERSIONE[(int)VarGlobali.lingua] + " firmware";
-			titolo[3].Text = Costanti.STR_CONNESSIONE[(int)VarGlobali.lingua];
+			titolo[0].Text = Costanti.STR_VERSIONE[VarGlobali.lingua] + " " + Costanti.STR_APP_NAME_ES;
+			titolo[1].Text = Costanti.STR_TIPO_CONVERTITORE[VarGlobali.lingua];
+			titolo[2].Text = Costanti.STR_VERSIONE[VarGlobali.lingua] + " firmware";
+			titolo[3].Text = Costanti.STR_CONNESSIONE[VarGlobali.lingua];
 			valore[0].Text = Costanti.MAIN_VER_MAJOR + "." + Costanti.MAIN_VER_MINOR + "." + Costanti.MAIN_VER_MOD;
 			aggiorna();
 		}
@@ -50,10 +50,10 @@ namespace MiteRel
 		/// </summary>
 		public void aggiorna()
 		{
-			valore[1].Text = VarGlobali.nome_converitore;
+			valore[1].Text = VarGlobali.nome_convertitore;
 			int n = VarGlobali.index_firmware;
 			valore[2].Text = n > 0 ? VarGlobali.misc.valore_testo(VarGlobali.param_az[n - 1], VarGlobali.param_az[n - 1].valore) : "--";
-			valore[3].Text = VarGlobali.Impostazioni.lbl_conf_ser.Text + "  " + Costanti.STR_LABEL_ID[(int)VarGlobali.lingua] + " " + VarGlobali.MainForm.lbl_id.Text;
+			valore[3].Text = VarGlobali.Impostazioni.lbl_conf_ser.Text + "  " + Costanti.STR_LABEL_ID[VarGlobali.lingua] + " " + VarGlobali.MainForm.lbl_id.Text;
 		}
 	}
 }

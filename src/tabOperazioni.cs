@@ -17,11 +17,11 @@ namespace MiteRel
 
         public void Init()
         {
-            btnCreaFileAz.Text = Costanti.STR_BTN_CREA_FILE_AZ[(int)VarGlobali.lingua];
-            btnEeprom.Text = Costanti.STR_BTN_EEPROM[(int)VarGlobali.lingua];
-            btnAggProg.Text = Costanti.STR_BTN_AGGIORNA_PROG[(int)VarGlobali.lingua];
-            btnAggFileAzionamento.Text = Costanti.STR_BTN_AGG_FILE_CONV[(int)VarGlobali.lingua];
-            btnFirmware.Text = Costanti.STR_BTN_FIRMWARE[(int)VarGlobali.lingua];
+            btnCreaFileAz.Text = Costanti.STR_BTN_CREA_FILE_AZ[VarGlobali.lingua];
+            btnEeprom.Text = Costanti.STR_BTN_EEPROM[VarGlobali.lingua];
+            btnAggProg.Text = Costanti.STR_BTN_AGGIORNA_PROG[VarGlobali.lingua];
+            btnAggFileAzionamento.Text = Costanti.STR_BTN_AGG_FILE_CONV[VarGlobali.lingua];
+            btnFirmware.Text = Costanti.STR_BTN_FIRMWARE[VarGlobali.lingua];
         }
 
         private void btnCreaFileAz_Click(object sender, EventArgs e)
@@ -35,7 +35,7 @@ namespace MiteRel
         private void btnEeprom_Click(object sender, EventArgs e)
         {
             VarGlobali.MainForm.tabControl.SelectedIndex = 16;
-            VarGlobali.MainForm.label_sezione.Text = Costanti.STR_EEPROM[(int)VarGlobali.lingua];
+            VarGlobali.MainForm.label_sezione.Text = Costanti.STR_EEPROM[VarGlobali.lingua];
             VarGlobali.Eeprom.Init();
             VarGlobali.Eeprom.Show(); 
             
@@ -44,7 +44,7 @@ namespace MiteRel
         private void btnAggProg_Click(object sender, EventArgs e)
         {
             VarGlobali.MainForm.tabControl.SelectedIndex = 15;
-            VarGlobali.MainForm.label_sezione.Text = Costanti.STR_AGGIORNA_APPL[(int)VarGlobali.lingua];
+            VarGlobali.MainForm.label_sezione.Text = Costanti.STR_AGGIORNA_APPL[VarGlobali.lingua];
             VarGlobali.AggiornaApp.Init();
             VarGlobali.AggiornaApp.Show(); 
         }
@@ -52,8 +52,8 @@ namespace MiteRel
         private void btnAggFileAzionamento_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.OpenFileDialog OF = new System.Windows.Forms.OpenFileDialog();
-            OF.Title = Costanti.STR_COPIA_FILE[(int)VarGlobali.lingua];
-            OF.Filter = Costanti.STR_TUTTI_I_FILE[(int)VarGlobali.lingua];
+            OF.Title = Costanti.STR_COPIA_FILE[VarGlobali.lingua];
+            OF.Filter = Costanti.STR_TUTTI_I_FILE[VarGlobali.lingua];
             OF.FilterIndex = 2;
             OF.RestoreDirectory = true;
 
@@ -68,7 +68,7 @@ namespace MiteRel
                 }
                 catch
                 {
-                    MessageBox.Show(this, Costanti.STR_FILE_IN_USO[(int)VarGlobali.lingua], Costanti.STR_ATTENZIONE[(int)VarGlobali.lingua], MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, Costanti.STR_FILE_IN_USO[VarGlobali.lingua], Costanti.STR_ATTENZIONE[VarGlobali.lingua], MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 
 
@@ -78,12 +78,12 @@ namespace MiteRel
 
         private void btnFirmware_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(this, Costanti.STR_WARNING_LOAD_FIRMWARE[(int)VarGlobali.lingua] + Environment.NewLine + Costanti.STR_PROSEGUIRE[(int)VarGlobali.lingua], Costanti.STR_ATTENZIONE[(int)VarGlobali.lingua], MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            DialogResult result = MessageBox.Show(this, Costanti.STR_WARNING_LOAD_FIRMWARE[VarGlobali.lingua] + Environment.NewLine + Costanti.STR_PROSEGUIRE[VarGlobali.lingua], Costanti.STR_ATTENZIONE[VarGlobali.lingua], MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 
             if (result == DialogResult.Yes)
             {
                 VarGlobali.MainForm.tabControl.SelectedIndex = 14;
-                VarGlobali.MainForm.label_sezione.Text = Costanti.STR_FORM_LOAD[(int)VarGlobali.lingua];
+                VarGlobali.MainForm.label_sezione.Text = Costanti.STR_FORM_LOAD[VarGlobali.lingua];
                 VarGlobali.Firmware.Init();
                 VarGlobali.Firmware.Show();
             }

@@ -25,14 +25,14 @@ namespace MiteRel
         /// </summary>
         public void Init()
         {
-            label_titolo_stato_posizionatore.Text = Costanti.STR_LABEL_STATO_POSIZIONATORE[(int)VarGlobali.lingua];
-            label_titolo_impostazioni.Text = Costanti.STR_LABEL_IMPOSTAZIONI[(int)VarGlobali.lingua];
-            label_titolo_stato_micro.Text = Costanti.STR_LABEL_STATO_MICRO[(int)VarGlobali.lingua];
-            label_titolo_stato_dsp.Text = Costanti.STR_LABEL_STATO_DSP[(int)VarGlobali.lingua];
-            btnAnnullaImpost.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
-            btnScriviImpost.Text = Costanti.STR_BTN_SCRIVI[(int)VarGlobali.lingua];
-            btnAnnullaDSP.Text = Costanti.STR_BTN_ANNULLA[(int)VarGlobali.lingua];
-            btnScriviDSP.Text = Costanti.STR_BTN_SCRIVI[(int)VarGlobali.lingua];
+            label_titolo_stato_posizionatore.Text = Costanti.STR_LABEL_STATO_POSIZIONATORE[VarGlobali.lingua];
+            label_titolo_impostazioni.Text = Costanti.STR_LABEL_IMPOSTAZIONI[VarGlobali.lingua];
+            label_titolo_stato_micro.Text = Costanti.STR_LABEL_STATO_MICRO[VarGlobali.lingua];
+            label_titolo_stato_dsp.Text = Costanti.STR_LABEL_STATO_DSP[VarGlobali.lingua];
+            btnAnnullaImpost.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
+            btnScriviImpost.Text = Costanti.STR_BTN_SCRIVI[VarGlobali.lingua];
+            btnAnnullaDSP.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
+            btnScriviDSP.Text = Costanti.STR_BTN_SCRIVI[VarGlobali.lingua];
 
 
             // All four buttons start disabled because nothing has been edited yet.

@@ -274,17 +274,17 @@ namespace MiteRel
 		
 		void tabParPag2_Load(object sender, EventArgs e)
 		{
-			// Headings are set at Load from tables indexed by (int)VarGlobali.lingua, so every
+			// Headings are set at Load from tables indexed by VarGlobali.lingua, so every
 			// table used here needs an entry at that index. Each string is shared by both columns.
-			label_num_param3.Text = label_num_param4.Text = Costanti.STR_LABEL_NUM_PARAM[(int)VarGlobali.lingua];  //'"N° par."
-			label_descr_param3.Text = label_descr_param4.Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];    //"Descrizione"
-			label_val_param3.Text = label_val_param4.Text = Costanti.STR_LABEL_VAL_PARAM[(int)VarGlobali.lingua];   //"Valore"
-			label_att_param3.Text = label_att_param4.Text = Costanti.STR_LABEL_ATT_PARAM[(int)VarGlobali.lingua];   //"Attuale"
-			label_um_param3.Text = label_um_param4.Text = Costanti.STR_LABEL_UM_PARAM[(int)VarGlobali.lingua];    //'"Un. misura"
-			gb_range_pag2.Text = Costanti.STR_GB_RANGE_PARAM[(int)VarGlobali.lingua];   //"Range parametro"
-			label_range_num_par2.Text = Costanti.STR_LABEL_RANGE_NUM_PARAM[(int)VarGlobali.lingua];    //"Numero parametro:"
-			label_range_min2.Text = Costanti.STR_LABEL_RANGE_MIN[(int)VarGlobali.lingua];   //"Valore minimo:"
-			label_range_max2.Text = Costanti.STR_LABEL_RANGE_MAX[(int)VarGlobali.lingua];  //"Valore massimo:"
+			label_num_param3.Text = label_num_param4.Text = Costanti.STR_LABEL_NUM_PARAM[VarGlobali.lingua];  //'"N° par."
+			label_descr_param3.Text = label_descr_param4.Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];    //"Descrizione"
+			label_val_param3.Text = label_val_param4.Text = Costanti.STR_LABEL_VAL_PARAM[VarGlobali.lingua];   //"Valore"
+			label_att_param3.Text = label_att_param4.Text = Costanti.STR_LABEL_ATT_PARAM[VarGlobali.lingua];   //"Attuale"
+			label_um_param3.Text = label_um_param4.Text = Costanti.STR_LABEL_UM_PARAM[VarGlobali.lingua];    //'"Un. misura"
+			gb_range_pag2.Text = Costanti.STR_GB_RANGE_PARAM[VarGlobali.lingua];   //"Range parametro"
+			label_range_num_par2.Text = Costanti.STR_LABEL_RANGE_NUM_PARAM[VarGlobali.lingua];    //"Numero parametro:"
+			label_range_min2.Text = Costanti.STR_LABEL_RANGE_MIN[VarGlobali.lingua];   //"Valore minimo:"
+			label_range_max2.Text = Costanti.STR_LABEL_RANGE_MAX[VarGlobali.lingua];  //"Valore massimo:"
 			// The range values start as "--" instead of the designer text, which shows the control
 			// names.
 			lbl_num_par_pag2.Text = lbl_val_min_pag2.Text = lbl_val_max_pag2.Text = "--";

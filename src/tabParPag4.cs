@@ -274,17 +274,17 @@ namespace MiteRel
 		void tabParPag4_Load(object sender, EventArgs e)
 		{
 			// At Load the designer text is replaced with strings indexed by
-			// (int)VarGlobali.lingua, so each table read here must hold that index. Columns 7 and
+			// VarGlobali.lingua, so each table read here must hold that index. Columns 7 and
 			// 8 share every string.
-			label_num_param7.Text = label_num_param8.Text = Costanti.STR_LABEL_NUM_PARAM[(int)VarGlobali.lingua];
-			label_descr_param7.Text = label_descr_param8.Text = Costanti.STR_LABEL_DESCR_PARAM[(int)VarGlobali.lingua];
-			label_val_param7.Text = label_val_param8.Text = Costanti.STR_LABEL_VAL_PARAM[(int)VarGlobali.lingua];
-			label_att_param7.Text = label_att_param8.Text = Costanti.STR_LABEL_ATT_PARAM[(int)VarGlobali.lingua];
-			label_um_param7.Text = label_um_param8.Text = Costanti.STR_LABEL_UM_PARAM[(int)VarGlobali.lingua];
-			gb_range_pag4.Text = Costanti.STR_GB_RANGE_PARAM[(int)VarGlobali.lingua];
-			label_range_num_par4.Text = Costanti.STR_LABEL_RANGE_NUM_PARAM[(int)VarGlobali.lingua];
-			label_range_min4.Text = Costanti.STR_LABEL_RANGE_MIN[(int)VarGlobali.lingua];
-			label_range_max4.Text = Costanti.STR_LABEL_RANGE_MAX[(int)VarGlobali.lingua];
+			label_num_param7.Text = label_num_param8.Text = Costanti.STR_LABEL_NUM_PARAM[VarGlobali.lingua];
+			label_descr_param7.Text = label_descr_param8.Text = Costanti.STR_LABEL_DESCR_PARAM[VarGlobali.lingua];
+			label_val_param7.Text = label_val_param8.Text = Costanti.STR_LABEL_VAL_PARAM[VarGlobali.lingua];
+			label_att_param7.Text = label_att_param8.Text = Costanti.STR_LABEL_ATT_PARAM[VarGlobali.lingua];
+			label_um_param7.Text = label_um_param8.Text = Costanti.STR_LABEL_UM_PARAM[VarGlobali.lingua];
+			gb_range_pag4.Text = Costanti.STR_GB_RANGE_PARAM[VarGlobali.lingua];
+			label_range_num_par4.Text = Costanti.STR_LABEL_RANGE_NUM_PARAM[VarGlobali.lingua];
+			label_range_min4.Text = Costanti.STR_LABEL_RANGE_MIN[VarGlobali.lingua];
+			label_range_max4.Text = Costanti.STR_LABEL_RANGE_MAX[VarGlobali.lingua];
 			// The range values start as "--" rather than the designer text, which shows the
 			// control names.
 			lbl_num_par_pag4.Text = lbl_val_min_pag4.Text = lbl_val_max_pag4.Text = "--";

@@ -29,11 +29,11 @@ namespace MiteRel
         {
             // Each Costanti string array is indexed by lingua, so it needs an entry for every
             // language value or this throws.
-            this.btnAvviaRicerca.Text = Costanti.STR_BTN_AVVIA_RICERCA[(int) VarGlobali.lingua];
-            this.btnAnnulla.Text = Costanti.STR_BTN_ANNULLA[(int) VarGlobali.lingua];
-            this.label_ricerca_id.Text = Costanti.STR_LABEL_RICERCA_ID[(int) VarGlobali.lingua];
-            this.label_stato_ricerca.Text = Costanti.STR_LABEL_OPERAZIONE[(int) VarGlobali.lingua];
-            this.label_operazione_ricerca.Text = Costanti.STR_LABEL_ATTESA[(int) VarGlobali.lingua];
+            this.btnAvviaRicerca.Text = Costanti.STR_BTN_AVVIA_RICERCA[VarGlobali.lingua];
+            this.btnAnnulla.Text = Costanti.STR_BTN_ANNULLA[VarGlobali.lingua];
+            this.label_ricerca_id.Text = Costanti.STR_LABEL_RICERCA_ID[VarGlobali.lingua];
+            this.label_stato_ricerca.Text = Costanti.STR_LABEL_OPERAZIONE[VarGlobali.lingua];
+            this.label_operazione_ricerca.Text = Costanti.STR_LABEL_ATTESA[VarGlobali.lingua];
             this.label_num_id.Text = "---";
             // Every handler here keeps exactly one of start and cancel enabled.
             this.btnAvviaRicerca.Enabled = true;
@@ -48,7 +48,7 @@ namespace MiteRel
             VarGlobali.MainForm.AbilitaTasti();
             this.btnAnnulla.Enabled = false;
             this.btnAvviaRicerca.Enabled = true;
-            VarGlobali.RicercaID.label_operazione_ricerca.Text = Costanti.STR_ID_TROVATO[(int) VarGlobali.lingua];
+            VarGlobali.RicercaID.label_operazione_ricerca.Text = Costanti.STR_ID_TROVATO[VarGlobali.lingua];
             VarGlobali.id_search = id;
             VarGlobali.MainForm.lbl_id.Text = VarGlobali.id_search.ToString();
             VarGlobali.cm.IdeSet(VarGlobali.id_search);
@@ -60,9 +60,9 @@ namespace MiteRel
             VarGlobali.MainForm.DisabilitaTasti();
             this.btnAvviaRicerca.Enabled = false;
             this.btnAnnulla.Enabled = true;
-            VarGlobali.MainForm.lbl_id.Text = Costanti.STR_RICERCA[(int) VarGlobali.lingua];
-            this.label_operazione_ricerca.Text = Costanti.STR_RICERCA[(int) VarGlobali.lingua];
-            VarGlobali.MainForm.lbl_stato.Text = Costanti.STR_ATTENDERE[(int) VarGlobali.lingua];
+            VarGlobali.MainForm.lbl_id.Text = Costanti.STR_RICERCA[VarGlobali.lingua];
+            this.label_operazione_ricerca.Text = Costanti.STR_RICERCA[VarGlobali.lingua];
+            VarGlobali.MainForm.lbl_stato.Text = Costanti.STR_ATTENDERE[VarGlobali.lingua];
             VarGlobali.MainForm.lbl_stato.BackColor = Color.Yellow;
             // Start sets main_stato to 3; cancel sets it back to 2.
             VarGlobali.main_stato = 3;
@@ -75,7 +75,7 @@ namespace MiteRel
             VarGlobali.MainForm.AbilitaTasti();
             this.btnAvviaRicerca.Enabled = true;
             this.btnAnnulla.Enabled = false;
-            this.label_operazione_ricerca.Text = Costanti.STR_CANCELLATA[(int) VarGlobali.lingua];
+            this.label_operazione_ricerca.Text = Costanti.STR_CANCELLATA[VarGlobali.lingua];
             this.label_num_id.Text = "---";
             VarGlobali.main_stato = 2;
             // Cancel does not restore the previous id: it always stores 20 and sends it to the

@@ -58,9 +58,9 @@ namespace MiteRel
 
 		public void Init()
 		{
-			titolo[0].Text = Costanti.STR_LABEL_CONF2[(int)VarGlobali.lingua];
-			titolo[1].Text = Costanti.STR_LABEL_STATO2[(int)VarGlobali.lingua];
-			titolo[2].Text = Costanti.STR_LABEL_INPUT2[(int)VarGlobali.lingua];
+			titolo[0].Text = Costanti.STR_LABEL_CONF2[VarGlobali.lingua];
+			titolo[1].Text = Costanti.STR_LABEL_STATO2[VarGlobali.lingua];
+			titolo[2].Text = Costanti.STR_LABEL_INPUT2[VarGlobali.lingua];
 		}
 
 		public void InitLabel()
