@@ -12,17 +12,17 @@ namespace MiteRel
         /// fixed row counts used by the load loops: 6 references, 128 parameters, 7 gauges and 16
         /// bits for each bit list.
         /// </summary>
-        ListViewItem []lv_item_rif       = new ListViewItem[6];
-        ListViewItem []lv_item_param     = new ListViewItem [128];
-        ListViewItem []lv_item_gauge     = new ListViewItem[7];
-        ListViewItem []lv_item_allarmi   = new ListViewItem [16];
-        ListViewItem []lv_item_conf      = new ListViewItem [16];
-        ListViewItem []lv_item_stato     = new ListViewItem [16];
-        ListViewItem []lv_item_input     = new ListViewItem [16];
-        ListViewItem []lv_item_stato_pos = new ListViewItem [16];
-        ListViewItem []lv_item_impost    = new ListViewItem [16];
-        ListViewItem []lv_item_stato_micro    = new ListViewItem [16];
-        ListViewItem []lv_item_stato_dsp    = new ListViewItem [16];
+        ListViewItem []lv_item_rif       = new ListViewItem[Costanti.NUM_RIFER_AZ];
+        ListViewItem []lv_item_param     = new ListViewItem [Costanti.NUM_PARAM_AZ];
+        ListViewItem []lv_item_gauge     = new ListViewItem[Costanti.NUM_GAUGE];
+        ListViewItem []lv_item_allarmi   = new ListViewItem [Costanti.NUM_ALLARMI];
+        ListViewItem []lv_item_conf      = new ListViewItem [Costanti.NUM_CONFIG];
+        ListViewItem []lv_item_stato     = new ListViewItem [Costanti.NUM_STATO];
+        ListViewItem []lv_item_input     = new ListViewItem [Costanti.NUM_INPUT];
+        ListViewItem []lv_item_stato_pos = new ListViewItem [Costanti.NUM_POSIZIONATORE];
+        ListViewItem []lv_item_impost    = new ListViewItem [Costanti.NUM_IMPOSTAZIONI];
+        ListViewItem []lv_item_stato_micro    = new ListViewItem [Costanti.NUM_STATO_MICRO];
+        ListViewItem []lv_item_stato_dsp    = new ListViewItem [Costanti.NUM_STATO_DSP];
 
         /// <summary>
         /// Fills the id, firmware, converter-state and number combos with 1..128 and numbers every
@@ -42,7 +42,7 @@ namespace MiteRel
             cb_fw.Items.Clear();
             cb_stato_conv.Items.Clear();
             cb_num.Items.Clear();
-            for (int i = 0; i < 128; i++ )
+            for (int i = 0; i < Costanti.NUM_PARAM_AZ; i++ )
             {
                 cb_id.Items.Add(Convert.ToString(i + 1));
                 cb_fw.Items.Add(Convert.ToString(i + 1));
@@ -50,43 +50,43 @@ namespace MiteRel
                 cb_num.Items.Add(Convert.ToString(i + 1));
                 lv_item_param[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < Costanti.NUM_RIFER_AZ; i++)
             {
                 lv_item_rif[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < Costanti.NUM_GAUGE; i++)
             {
                 lv_item_gauge[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_ALLARMI; i++)
             {
                 lv_item_allarmi[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_CONFIG; i++)
             {
                 lv_item_conf[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_STATO; i++)
             {
                 lv_item_stato[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_INPUT; i++)
             {
                 lv_item_input[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_POSIZIONATORE; i++)
             {
                 lv_item_stato_pos[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_IMPOSTAZIONI; i++)
             {
                 lv_item_impost[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_STATO_MICRO; i++)
             {
                 lv_item_stato_micro[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_STATO_DSP; i++)
             {
                 lv_item_stato_dsp[i] = new ListViewItem(Convert.ToString(i + 1), 0);
             }
@@ -425,7 +425,7 @@ namespace MiteRel
 
                     // Any non-zero protocol value selects the advanced radio button; only 0
                     // selects standard.
-                    if (m.tipo_protocollo_read(f.Name.ToString()) == 0)
+                    if (m.tipo_protocollo_read(f.Name) == 0)
                     {
                         rbProtAvanzato.Checked = false;
                         rbProtStandard.Checked = true;
@@ -435,31 +435,31 @@ namespace MiteRel
                         rbProtStandard.Checked = false;
                         rbProtAvanzato.Checked = true;
                     }
-                    index_val = m.numero_parametro_read("identificatore_par", f.Name.ToString());
+                    index_val = m.numero_parametro_read(Costanti.XML_IDENTIFICATORE_NUM_PAR, f.Name);
                     // A value of 0 is taken to mean the identifier was not found in the file, so
                     // the list falls back to parameter 38. The firmware and converter-state
                     // numbers below have no such fallback and show 0 as read.
                     if (index_val == 0)
                     {
-                        cb_id.Text = Convert.ToString(38);
+                        cb_id.Text = Convert.ToString(Costanti.DEFAULT_NUM_PAR_ID);
                     }
                     else
                     {
                         cb_id.Text = Convert.ToString(index_val);
                     }
 
-                    index_val = m.numero_parametro_read("versione_firmware_par", f.Name.ToString());
+                    index_val = m.numero_parametro_read(Costanti.XML_VERSIONE_FW_NUM_PAR, f.Name);
                     cb_fw.Text = Convert.ToString(index_val);
 
                     // The file is read by path, not through the open stream: every reader receives
                     // f.Name, so the stream only serves to pick the file and is closed at once.
-                    index_val = m.numero_parametro_read("stato_convertitore_par", f.Name.ToString());
+                    index_val = m.numero_parametro_read(Costanti.XML_STATO_CONVERT_NUM_PAR, f.Name);
                     cb_stato_conv.Text = Convert.ToString(index_val);
 
-                    m.gauge_read_conf(f.Name.ToString(), str_index, str_tipo, str_numero, str_max, str_min,
+                    m.gauge_read_conf(f.Name, str_index, str_tipo, str_numero, str_max, str_min,
                                                   str_step, str_descr, str_um);
                     lv_gauge.Items.Clear();
-                    for (int i = 0; i < 7; i++)
+                    for (int i = 0; i < Costanti.NUM_GAUGE; i++)
                     {
                         // The gauge slot is taken from the file's index list, so row i of the list
                         // view shows the item at position i while the subitems are written into
@@ -481,15 +481,15 @@ namespace MiteRel
 
                     // Only the index of the alarm history section is read here; no descriptions
                     // are loaded for it.
-                    m.sezione_read_conf(f.Name.ToString(), null, "index_storico_allarmi",
+                    m.sezione_read_conf(f.Name, null, Costanti.XML_INDEX_STORICO_ALL,
                                         null, ref index_storico_all);
 
                     // str_descr is a shared buffer reused by every section read; each loop must
                     // consume it before the next read overwrites it.
-                    m.sezione_read_conf(f.Name.ToString(), "voce_all", "index_allarmi",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_ALLARME, Costanti.XML_INDEX_ALLARME,
                                         str_descr, ref index_all);
                     lv_allarmi.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_ALLARMI; i++)
                     {
                         // The item keeps its number in column 0; the description goes in column 1.
                         svuota(lv_item_allarmi[i]);
@@ -497,70 +497,70 @@ namespace MiteRel
                         lv_allarmi.Items.Add(lv_item_allarmi[i]);
                     }
 
-                    m.sezione_read_conf(f.Name.ToString(), "voce_conf", "index_conf",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_CONF, Costanti.XML_INDEX_CONF,
                                         str_descr, ref index_conf);
                     lv_conf.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_CONFIG; i++)
                     {
                         svuota(lv_item_conf[i]);
                         lv_item_conf[i].SubItems.Add(str_descr[i]);
                         lv_conf.Items.Add(lv_item_conf[i]);
                     }
 
-                    m.sezione_read_conf(f.Name.ToString(), "voce_stato", "index_stato",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_STATO, Costanti.XML_INDEX_STATO,
                                         str_descr, ref index_stato);
                     lv_stato.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_STATO; i++)
                     {
                         svuota(lv_item_stato[i]);
                         lv_item_stato[i].SubItems.Add(str_descr[i]);
                         lv_stato.Items.Add(lv_item_stato[i]);
                     }
                     
-                    m.sezione_read_conf(f.Name.ToString(), "voce_input", "index_input",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_INPUT, Costanti.XML_INDEX_INPUT,
                                         str_descr, ref index_input);
                     lv_input.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_INPUT; i++)
                     {
                         svuota(lv_item_input[i]);
                         lv_item_input[i].SubItems.Add(str_descr[i]);
                         lv_input.Items.Add(lv_item_input[i]);
                     }
                     
-                    m.sezione_read_conf(f.Name.ToString(), "voce_pos", "index_pos",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_POS, Costanti.XML_INDEX_POS,
                                         str_descr, ref index_pos);
                     lv_stato_pos.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_POSIZIONATORE; i++)
                     {
                         svuota(lv_item_stato_pos[i]);
                         lv_item_stato_pos[i].SubItems.Add(str_descr[i]);
                         lv_stato_pos.Items.Add(lv_item_stato_pos[i]);
                     }
                     
-                    m.sezione_read_conf(f.Name.ToString(), "voce_imp", "index_imp",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_IMP, Costanti.XML_INDEX_IMP,
                                         str_descr, ref index_imp);
                     lv_impost.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_IMPOSTAZIONI; i++)
                     {
                         svuota(lv_item_impost[i]);
                         lv_item_impost[i].SubItems.Add(str_descr[i]);
                         lv_impost.Items.Add(lv_item_impost[i]);
                     }
 
-                    m.sezione_read_conf(f.Name.ToString(), "voce_stato_micro", "index_stato_micro",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_STATO_MICRO, Costanti.XML_INDEX_STATO_MICRO,
                                         str_descr, ref index_stato_micro);
                     lv_stato_micro.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_STATO_MICRO; i++)
                     {
                         svuota(lv_item_stato_micro[i]);
                         lv_item_stato_micro[i].SubItems.Add(str_descr[i]);
                         lv_stato_micro.Items.Add(lv_item_stato_micro[i]);
                     }
 
-                    m.sezione_read_conf(f.Name.ToString(), "voce_stato_dsp", "index_stato_dsp",
+                    m.sezione_read_conf(f.Name, Costanti.XML_VOCE_STATO_DSP, Costanti.XML_INDEX_STATO_DSP,
                                         str_descr, ref index_stato_dsp);
                     lv_stato_dsp.Items.Clear();
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < Costanti.NUM_STATO_DSP; i++)
                     {
                         svuota(lv_item_stato_dsp[i]);
                         lv_item_stato_dsp[i].SubItems.Add(str_descr[i]);
@@ -570,10 +570,10 @@ namespace MiteRel
                     // The parameter and reference readers reuse str_max, str_min, str_numero and
                     // str_descr from the gauge read, so the gauge values are already copied into
                     // list items before this point.
-                    m.sezione_read_param(f.Name.ToString(), str_numero, str_descr, str_val, str_um, str_prot, 
+                    m.sezione_read_param(f.Name, str_numero, str_descr, str_val, str_um, str_prot, 
                                          str_hexdec, str_max, str_min, str_fatt, str_conv);
                     lv_param.Items.Clear();
-                    for (int i = 0; i < 128; i++)
+                    for (int i = 0; i < Costanti.NUM_PARAM_AZ; i++)
                     {
                         svuota(lv_item_param[i]);
                         lv_item_param[i].SubItems.Add(str_descr[i]);
@@ -588,10 +588,10 @@ namespace MiteRel
                         lv_param.Items.Add(lv_item_param[i]);
                     }
 
-                    m.sezione_read_rif(f.Name.ToString(), str_numero, str_descr, str_val, str_um, str_prot, 
+                    m.sezione_read_rif(f.Name, str_numero, str_descr, str_val, str_um, str_prot, 
                                         str_hexdec, str_max, str_min, str_fatt, str_conv);
                     lv_rif.Items.Clear();
-                    for (int i = 0; i < 6; i++)
+                    for (int i = 0; i < Costanti.NUM_RIFER_AZ; i++)
                     {
                         svuota(lv_item_rif[i]);
                         lv_item_rif[i].SubItems.Add(str_descr[i]);
@@ -607,15 +607,15 @@ namespace MiteRel
                     }
                     lv_rif.Enabled = true;
 
-                    m.sezione_read_comandi(f.Name.ToString(), ref comandi_az, ref flag_comandi_az);
+                    m.sezione_read_comandi(f.Name, ref comandi_az, ref flag_comandi_az);
 
                     chkPosizionatore.Checked = false;
-                    str = m.sezione_read_string(f.Name.ToString(), "sub_tipo");
+                    str = m.sezione_read_string(f.Name, Costanti.XML_SUBTIPO);
                     if (str.Length > 0)
                     {
                         // Only the exact text "posizionatore" ticks the checkbox; any other sub
                         // type leaves it cleared.
-                        if (str == "posizionatore")
+                        if (str == Costanti.XML_POSIZIONATORE)
                         {
                             chkPosizionatore.Checked = true;
                         }
@@ -624,12 +624,12 @@ namespace MiteRel
                     // Reset before reading so a file without a protocol entry leaves 0. A
                     // non-numeric or out-of-range value makes Convert.ToInt16 throw.
                     VarGlobali.tipo_protocollo = 0;
-                    str = m.sezione_read_string(f.Name.ToString(), "tipo_protocollo");
+                    str = m.sezione_read_string(f.Name, Costanti.XML_TIPO_PROTOCOLLO);
                     if (str.Length > 0)
                     {
                         VarGlobali.tipo_protocollo = Convert.ToInt16(str);
                     }
-                    tb_azionamento.Text = m.sezione_read_string(f.Name.ToString(), "tipo");
+                    tb_azionamento.Text = m.sezione_read_string(f.Name, Costanti.XML_TIPO);
                 }
             }
             // Save stays disabled after a load, and also after a cancelled dialog, until an entry

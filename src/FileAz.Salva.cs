@@ -8,24 +8,24 @@ namespace MiteRel
 {
     public partial class FileAz : Form
     {
-        static String[] str_index = new string[128];
-        static String[] str_tipo = new string[128];
-        static String[] str_numero = new string[128];
-        static String[] str_descr = new string[128];
-        static String[] str_val = new string[128];
-        static String[] str_um = new string[128];
-        static String[] str_prot = new string[128];
-        static String[] str_hexdec = new string[128];
-        static String[] str_max = new string[128];
-        static String[] str_min = new string[128];
-        static String[] str_fatt = new string[128];
-        static String[] str_conv = new string[128];
-        static String[] str_step = new string[128];
+        static String[] str_index = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_tipo = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_numero = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_descr = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_val = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_um = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_prot = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_hexdec = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_max = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_min = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_fatt = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_conv = new string[Costanti.NUM_PARAM_AZ];
+        static String[] str_step = new string[Costanti.NUM_PARAM_AZ];
 
         /// <summary>
         /// One entry per command slot, indices 0 to 4, as read by _xml_scrivi_comandi.
         /// </summary>
-        static VarGlobali.comandiTAG[] comandi_az = new VarGlobali.comandiTAG [5];
+        static VarGlobali.comandiTAG[] comandi_az = new VarGlobali.comandiTAG [Costanti.NUM_COMANDI_AZ];
 
 
         /// <summary>
@@ -239,60 +239,60 @@ namespace MiteRel
                 writer.IndentChar = '\t';
 
                 writer.WriteStartDocument();
-                writer.WriteStartElement("azionamento");
-                writer.WriteStartElement("tipo");
+                writer.WriteStartElement(Costanti.XML_AZIONAMENTO);
+                writer.WriteStartElement(Costanti.XML_TIPO);
                 writer.WriteString(tb_azionamento.Text);
                 writer.WriteEndElement();
                 // When the box is unchecked, sub_tipo is still written, but with no text.
-                writer.WriteStartElement("sub_tipo");
+                writer.WriteStartElement(Costanti.XML_SUBTIPO);
                 if (chkPosizionatore.Checked)
-                    writer.WriteString("posizionatore");
+                    writer.WriteString(Costanti.XML_POSIZIONATORE);
                 writer.WriteEndElement();
                 // 0 means the standard protocol is selected; any other state of the radio buttons
                 // writes 1.
-                writer.WriteStartElement("tipo_protocollo");
+                writer.WriteStartElement(Costanti.XML_TIPO_PROTOCOLLO);
                 if (rbProtStandard.Checked)
                     writer.WriteString("0");
                 else
                     writer.WriteString("1");
                 writer.WriteEndElement();
-                writer.WriteStartElement("identificatore_par");
+                writer.WriteStartElement(Costanti.XML_IDENTIFICATORE_NUM_PAR);
                 writer.WriteString(cb_id.Text);
                 writer.WriteEndElement();
-                writer.WriteStartElement("versione_firmware_par");
+                writer.WriteStartElement(Costanti.XML_VERSIONE_FW_NUM_PAR);
                 writer.WriteString(cb_fw.Text);
                 writer.WriteEndElement();
-                writer.WriteStartElement("stato_convertitore_par");
+                writer.WriteStartElement(Costanti.XML_STATO_CONVERT_NUM_PAR);
                 writer.WriteString(cb_stato_conv.Text);
                 writer.WriteEndElement();
-                writer.WriteStartElement("gauge");
+                writer.WriteStartElement(Costanti.XML_GAUGE);
                 // Gauges are fixed at 7 rows, and lv_gauge must hold at least that many.
                 // gauge_index is 1-based, so it runs from 1 to 7.
-                for (int i = 0; i < 7; i++)
+                for (int i = 0; i < Costanti.NUM_GAUGE; i++)
                 {
-                    writer.WriteStartElement("gauge_val");
-                    writer.WriteElementString("gauge_index", Convert.ToString(i + 1));
-                    writer.WriteElementString("gauge_tipo", lv_gauge.Items[i].SubItems[1].Text);
-                    writer.WriteElementString("gauge_numero", lv_gauge.Items[i].SubItems[2].Text);
-                    writer.WriteElementString("gauge_max", lv_gauge.Items[i].SubItems[3].Text);
-                    writer.WriteElementString("gauge_min", lv_gauge.Items[i].SubItems[4].Text);
-                    writer.WriteElementString("gauge_step", lv_gauge.Items[i].SubItems[5].Text);
-                    writer.WriteElementString("gauge_descr", lv_gauge.Items[i].SubItems[6].Text);
-                    writer.WriteElementString("gauge_um", lv_gauge.Items[i].SubItems[7].Text);
+                    writer.WriteStartElement(Costanti.XML_GAUGE_VAL);
+                    writer.WriteElementString(Costanti.XML_GAUGE_INDEX, Convert.ToString(i + 1));
+                    writer.WriteElementString(Costanti.XML_GAUGE_TIPO, lv_gauge.Items[i].SubItems[1].Text);
+                    writer.WriteElementString(Costanti.XML_GAUGE_NUMERO, lv_gauge.Items[i].SubItems[2].Text);
+                    writer.WriteElementString(Costanti.XML_GAUGE_MAX, lv_gauge.Items[i].SubItems[3].Text);
+                    writer.WriteElementString(Costanti.XML_GAUGE_MIN, lv_gauge.Items[i].SubItems[4].Text);
+                    writer.WriteElementString(Costanti.XML_GAUGE_STEP, lv_gauge.Items[i].SubItems[5].Text);
+                    writer.WriteElementString(Costanti.XML_GAUGE_DESCR, lv_gauge.Items[i].SubItems[6].Text);
+                    writer.WriteElementString(Costanti.XML_GAUGE_UM, lv_gauge.Items[i].SubItems[7].Text);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
 
                 // The order of the sections below is the order they appear in the file. Each
                 // status, input and settings list is written with exactly 16 entries.
-                _xml_scrivi(writer, 16, "stato_dsp", "voce_stato_dsp", lv_stato_dsp, "index_stato_dsp", index_stato_dsp);
-                _xml_scrivi(writer, 16, "stato_micro", "voce_stato_micro", lv_stato_micro, "index_stato_micro", index_stato_micro);
-                _xml_scrivi(writer, 16, "configurazione", "voce_conf", lv_conf, "index_conf", index_conf);
-                _xml_scrivi(writer, 16, "stato", "voce_stato", lv_stato, "index_stato", index_stato);
-                _xml_scrivi(writer, 16, "input", "voce_input", lv_input, "index_input", index_input);
-                _xml_scrivi2(writer, 16, "allarmi", "voce_all", lv_allarmi, "index_allarmi", index_all, "index_storico_allarmi", index_storico_all);
-                _xml_scrivi(writer, 16, "posizionatore", "voce_pos", lv_stato_pos, "index_pos", index_pos);
-                _xml_scrivi(writer, 16, "impostazioni", "voce_imp", lv_impost, "index_imp", index_imp);
+                _xml_scrivi(writer, Costanti.NUM_STATO_DSP, Costanti.XML_STATO_DSP, Costanti.XML_VOCE_STATO_DSP, lv_stato_dsp, Costanti.XML_INDEX_STATO_DSP, index_stato_dsp);
+                _xml_scrivi(writer, Costanti.NUM_STATO_MICRO, Costanti.XML_STATO_MICRO, Costanti.XML_VOCE_STATO_MICRO, lv_stato_micro, Costanti.XML_INDEX_STATO_MICRO, index_stato_micro);
+                _xml_scrivi(writer, Costanti.NUM_CONFIG, Costanti.XML_CONFIGURAZIONE, Costanti.XML_VOCE_CONF, lv_conf, Costanti.XML_INDEX_CONF, index_conf);
+                _xml_scrivi(writer, Costanti.NUM_STATO, Costanti.XML_STATO, Costanti.XML_VOCE_STATO, lv_stato, Costanti.XML_INDEX_STATO, index_stato);
+                _xml_scrivi(writer, Costanti.NUM_INPUT, Costanti.XML_INPUT, Costanti.XML_VOCE_INPUT, lv_input, Costanti.XML_INDEX_INPUT, index_input);
+                _xml_scrivi2(writer, Costanti.NUM_ALLARMI, Costanti.XML_ALLARMI, Costanti.XML_VOCE_ALLARME, lv_allarmi, Costanti.XML_INDEX_ALLARME, index_all, Costanti.XML_INDEX_STORICO_ALL, index_storico_all);
+                _xml_scrivi(writer, Costanti.NUM_POSIZIONATORE, Costanti.XML_POSIZIONATORE, Costanti.XML_VOCE_POS, lv_stato_pos, Costanti.XML_INDEX_POS, index_pos);
+                _xml_scrivi(writer, Costanti.NUM_IMPOSTAZIONI, Costanti.XML_IMPOSTAZIONI, Costanti.XML_VOCE_IMP, lv_impost, Costanti.XML_INDEX_IMP, index_imp);
                 _xml_scrivi_rif(writer, lv_rif);
                 _xml_scrivi_comandi(writer);
                 _xml_scrivi_par(writer, lv_param);
@@ -311,20 +311,20 @@ namespace MiteRel
         /// </summary>
         public void _xml_scrivi_par(XmlTextWriter writer, ListView lv_par)
         {
-            writer.WriteStartElement("parametri");
-            for (int i = 0; i < 128; i++)
+            writer.WriteStartElement(Costanti.XML_PARAMETRI);
+            for (int i = 0; i < Costanti.NUM_PARAM_AZ; i++)
             {
-                writer.WriteStartElement("parametro");
-                writer.WriteElementString("par_num", Convert.ToString(i+1));
-                writer.WriteElementString("par_nome", lv_param.Items[i].SubItems[1].Text);
-                writer.WriteElementString("par_val", lv_param.Items[i].SubItems[2].Text);
-                writer.WriteElementString("par_unita", lv_param.Items[i].SubItems[3].Text);
-                writer.WriteElementString("par_prot", lv_param.Items[i].SubItems[4].Text);
-                writer.WriteElementString("par_dec", lv_param.Items[i].SubItems[5].Text);
-                writer.WriteElementString("par_max", lv_param.Items[i].SubItems[6].Text);
-                writer.WriteElementString("par_min", lv_param.Items[i].SubItems[7].Text);
-                writer.WriteElementString("par_k_out", lv_param.Items[i].SubItems[8].Text);
-                writer.WriteElementString("par_conv", lv_param.Items[i].SubItems[9].Text);
+                writer.WriteStartElement(Costanti.XML_PARAMETRO);
+                writer.WriteElementString(Costanti.XML_PAR_NUM, Convert.ToString(i+1));
+                writer.WriteElementString(Costanti.XML_PAR_NOME, lv_par.Items[i].SubItems[1].Text);
+                writer.WriteElementString(Costanti.XML_PAR_VAL, lv_par.Items[i].SubItems[2].Text);
+                writer.WriteElementString(Costanti.XML_PAR_UNITA, lv_par.Items[i].SubItems[3].Text);
+                writer.WriteElementString(Costanti.XML_PAR_PROT, lv_par.Items[i].SubItems[4].Text);
+                writer.WriteElementString(Costanti.XML_PAR_DEC, lv_par.Items[i].SubItems[5].Text);
+                writer.WriteElementString(Costanti.XML_PAR_MAX, lv_par.Items[i].SubItems[6].Text);
+                writer.WriteElementString(Costanti.XML_PAR_MIN, lv_par.Items[i].SubItems[7].Text);
+                writer.WriteElementString(Costanti.XML_PAR_K_OUT, lv_par.Items[i].SubItems[8].Text);
+                writer.WriteElementString(Costanti.XML_PAR_CONV, lv_par.Items[i].SubItems[9].Text);
                 writer.WriteEndElement();
             }
             writer.WriteEndElement();
@@ -336,20 +336,20 @@ namespace MiteRel
         /// </summary>
         private void _xml_scrivi_rif(XmlTextWriter writer, ListView lv_rif)
         {
-            writer.WriteStartElement("riferimenti");
-            for (int i = 0; i < 6; i++)
+            writer.WriteStartElement(Costanti.XML_RIFERIMENTI);
+            for (int i = 0; i < Costanti.NUM_RIFER_AZ; i++)
             {
-                writer.WriteStartElement("riferimento");
-                writer.WriteElementString("rif_num", Convert.ToString(i+1));
-                writer.WriteElementString("rif_nome", lv_rif.Items[i].SubItems[1].Text);
-                writer.WriteElementString("rif_val", lv_rif.Items[i].SubItems[2].Text);
-                writer.WriteElementString("rif_unita", lv_rif.Items[i].SubItems[3].Text);
-                writer.WriteElementString("rif_prot", lv_rif.Items[i].SubItems[4].Text);
-                writer.WriteElementString("rif_dec", lv_rif.Items[i].SubItems[5].Text);
-                writer.WriteElementString("rif_max", lv_rif.Items[i].SubItems[6].Text);
-                writer.WriteElementString("rif_min", lv_rif.Items[i].SubItems[7].Text);
-                writer.WriteElementString("rif_k_out", lv_rif.Items[i].SubItems[8].Text);
-                writer.WriteElementString("rif_conv", lv_rif.Items[i].SubItems[9].Text);
+                writer.WriteStartElement(Costanti.XML_RIFERIMENTO);
+                writer.WriteElementString(Costanti.XML_RIF_NUM, Convert.ToString(i+1));
+                writer.WriteElementString(Costanti.XML_RIF_NOME, lv_rif.Items[i].SubItems[1].Text);
+                writer.WriteElementString(Costanti.XML_RIF_VAL, lv_rif.Items[i].SubItems[2].Text);
+                writer.WriteElementString(Costanti.XML_RIF_UNITA, lv_rif.Items[i].SubItems[3].Text);
+                writer.WriteElementString(Costanti.XML_RIF_PROT, lv_rif.Items[i].SubItems[4].Text);
+                writer.WriteElementString(Costanti.XML_RIF_DEC, lv_rif.Items[i].SubItems[5].Text);
+                writer.WriteElementString(Costanti.XML_RIF_MAX, lv_rif.Items[i].SubItems[6].Text);
+                writer.WriteElementString(Costanti.XML_RIF_MIN, lv_rif.Items[i].SubItems[7].Text);
+                writer.WriteElementString(Costanti.XML_RIF_K_OUT, lv_rif.Items[i].SubItems[8].Text);
+                writer.WriteElementString(Costanti.XML_RIF_CONV, lv_rif.Items[i].SubItems[9].Text);
                 writer.WriteEndElement();
             }
             writer.WriteEndElement();
@@ -364,23 +364,23 @@ namespace MiteRel
             // The slots of comandi_az are fixed: 0 and 1 are the two enable commands, 2 is the
             // analog input offset, 3 is the digital reference, and 4 is calibration. Slot 3
             // contributes only parametro_byte, and slot 4 contributes no esito fields.
-            writer.WriteStartElement("comandi");
-            writer.WriteElementString("sw_t_enable_comando_byte", Convert.ToString(comandi_az[0].com_byte));
-            writer.WriteElementString("sw_t_enable_comando_bit", Convert.ToString(comandi_az[0].com_bit));
-            writer.WriteElementString("sw_t_enable_esito_byte", Convert.ToString(comandi_az[0].esito_byte));
-            writer.WriteElementString("sw_t_enable_esito_bit", Convert.ToString(comandi_az[0].esito_bit));
-            writer.WriteElementString("sw_v_enable_comando_byte", Convert.ToString(comandi_az[1].com_byte));
-            writer.WriteElementString("sw_v_enable_comando_bit", Convert.ToString(comandi_az[1].com_bit));
-            writer.WriteElementString("sw_v_enable_esito_byte", Convert.ToString(comandi_az[1].esito_byte));
-            writer.WriteElementString("sw_v_enable_esito_bit", Convert.ToString(comandi_az[1].esito_bit));
-            writer.WriteElementString("offset_ingresso_analogico_comando_byte", Convert.ToString(comandi_az[2].com_byte));
-            writer.WriteElementString("offset_ingresso_analogico_comando_bit", Convert.ToString(comandi_az[2].com_bit));
-            writer.WriteElementString("offset_ingresso_analogico_esito_byte", Convert.ToString(comandi_az[2].esito_byte));
-            writer.WriteElementString("offset_ingresso_analogico_esito_bit", Convert.ToString(comandi_az[2].esito_bit));
-            writer.WriteElementString("riferimento_digitale_parametro_byte", Convert.ToString(comandi_az[3].parametro_byte));
-            writer.WriteElementString("taratura_comando_byte", Convert.ToString(comandi_az[4].com_byte));
-            writer.WriteElementString("taratura_comando_bit", Convert.ToString(comandi_az[4].com_bit));
-            writer.WriteElementString("taratura_parametro_byte", Convert.ToString(comandi_az[4].parametro_byte));
+            writer.WriteStartElement(Costanti.XML_COMANDI);
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_T_ENABLE_COM_BYTE, Convert.ToString(comandi_az[0].com_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_T_ENABLE_COM_BIT, Convert.ToString(comandi_az[0].com_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_T_ENABLE_ESITO_BYTE, Convert.ToString(comandi_az[0].esito_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_T_ENABLE_ESITO_BIT, Convert.ToString(comandi_az[0].esito_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_V_ENABLE_COM_BYTE, Convert.ToString(comandi_az[1].com_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_V_ENABLE_COM_BIT, Convert.ToString(comandi_az[1].com_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_V_ENABLE_ESITO_BYTE, Convert.ToString(comandi_az[1].esito_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_SW_V_ENABLE_ESITO_BIT, Convert.ToString(comandi_az[1].esito_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_OFF_IN_ANAL_COM_BYTE, Convert.ToString(comandi_az[2].com_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_OFF_IN_ANAL_COM_BIT, Convert.ToString(comandi_az[2].com_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_OFF_IN_ANAL_ESITO_BYTE, Convert.ToString(comandi_az[2].esito_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_OFF_IN_ANAL_ESITO_BIT, Convert.ToString(comandi_az[2].esito_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_RIF_DIG_PAR_BYTE, Convert.ToString(comandi_az[3].parametro_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_TARATURA_COM_BYTE, Convert.ToString(comandi_az[4].com_byte));
+            writer.WriteElementString(Costanti.XML_COMANDO_TARATURA_COM_BIT, Convert.ToString(comandi_az[4].com_bit));
+            writer.WriteElementString(Costanti.XML_COMANDO_TARATURA_PAR_BYTE, Convert.ToString(comandi_az[4].parametro_byte));
             writer.WriteEndElement();
         }
 

@@ -12,38 +12,38 @@ namespace MiteRel
             InitializeComponent();
 
             comboBaud.Items.Clear();
-            comboBaud.Items.Add("300");
-            comboBaud.Items.Add("600");
-            comboBaud.Items.Add("1200");
-            comboBaud.Items.Add("2400");
-            comboBaud.Items.Add("4800");
-            comboBaud.Items.Add("9600");
-            comboBaud.Items.Add("14400");
-            comboBaud.Items.Add("19200");
-            comboBaud.Items.Add("28800");
-            comboBaud.Items.Add("38400");
-            comboBaud.Items.Add("56000");
-            comboBaud.Items.Add("57600");
-            comboBaud.Items.Add("115200");
-            comboBaud.Items.Add("128000");
-            comboBaud.Items.Add("256000");
+            comboBaud.Items.Add(Costanti.COM_BAUD_300);
+            comboBaud.Items.Add(Costanti.COM_BAUD_600);
+            comboBaud.Items.Add(Costanti.COM_BAUD_1200);
+            comboBaud.Items.Add(Costanti.COM_BAUD_2400);
+            comboBaud.Items.Add(Costanti.COM_BAUD_4800);
+            comboBaud.Items.Add(Costanti.COM_BAUD_9600);
+            comboBaud.Items.Add(Costanti.COM_BAUD_14400);
+            comboBaud.Items.Add(Costanti.COM_BAUD_19200);
+            comboBaud.Items.Add(Costanti.COM_BAUD_28800);
+            comboBaud.Items.Add(Costanti.COM_BAUD_38400);
+            comboBaud.Items.Add(Costanti.COM_BAUD_56000);
+            comboBaud.Items.Add(Costanti.COM_BAUD_57600);
+            comboBaud.Items.Add(Costanti.COM_BAUD_115200);
+            comboBaud.Items.Add(Costanti.COM_BAUD_128000);
+            comboBaud.Items.Add(Costanti.COM_BAUD_256000);
 
             comboStopBit.Items.Clear();
-            comboStopBit.Items.Add("1");
-            comboStopBit.Items.Add("1.5");
-            comboStopBit.Items.Add("2");
+            comboStopBit.Items.Add(Costanti.COM_STOPBIT_1);
+            comboStopBit.Items.Add(Costanti.COM_STOPBIT_1_5);
+            comboStopBit.Items.Add(Costanti.COM_STOPBIT_2);
 
             comboDataBit.Items.Clear();
-            comboDataBit.Items.Add("7");
-            comboDataBit.Items.Add("8");
+            comboDataBit.Items.Add(Costanti.COM_DATABIT_7);
+            comboDataBit.Items.Add(Costanti.COM_DATABIT_8);
 
             // The parity text is passed to PortInit and written to the file exactly as listed.
             comboParita.Items.Clear();
-            comboParita.Items.Add("Even");
-            comboParita.Items.Add("Mark");
-            comboParita.Items.Add("None");
-            comboParita.Items.Add("Odd");
-            comboParita.Items.Add("Space");
+            comboParita.Items.Add(Costanti.COM_PARITY_EVEN);
+            comboParita.Items.Add(Costanti.COM_PARITY_MARK);
+            comboParita.Items.Add(Costanti.COM_PARITY_NONE);
+            comboParita.Items.Add(Costanti.COM_PARITY_ODD);
+            comboParita.Items.Add(Costanti.COM_PARITY_SPACE);
 
             label_stato.Text = "";
 
@@ -193,7 +193,7 @@ namespace MiteRel
             // The port is closed only once the settings are valid, to be opened again with them.
             VarGlobali.cm.PortClose();
            
-            pathCfgFile = Application.StartupPath + "\\azionamenti\\config.xml";
+            pathCfgFile = Application.StartupPath + Costanti.FILE_CONFIG;
 
             if (File.Exists(pathCfgFile))
             {
@@ -211,56 +211,56 @@ namespace MiteRel
 
                 xmlWriter.WriteStartDocument();
 
-                xmlWriter.WriteStartElement("azionamento");
+                xmlWriter.WriteStartElement(Costanti.XML_AZIONAMENTO);
 
-                xmlWriter.WriteStartElement("tipo");
+                xmlWriter.WriteStartElement(Costanti.XML_TIPO);
                 xmlWriter.WriteString(cmbSelAzionamento.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("protocollo");
+                xmlWriter.WriteStartElement(Costanti.XML_PROTOCOLLO);
                 xmlWriter.WriteString(cmbProtocollo.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("posizionatore");
+                xmlWriter.WriteStartElement(Costanti.XML_POSIZIONATORE);
                 if (chkPosizionatore.Checked)
                 {
-                    xmlWriter.WriteString("si");
+                    xmlWriter.WriteString(Costanti.STR_SI);
                 }
                 else
                 {
-                    xmlWriter.WriteString("no");
+                    xmlWriter.WriteString(Costanti.STR_NO);
                 }
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("seriale");
+                xmlWriter.WriteStartElement(Costanti.XML_SERIALE);
 
-                xmlWriter.WriteStartElement("com");
+                xmlWriter.WriteStartElement(Costanti.XML_COM);
                 // Keeps everything after the first three characters, so "COM5" is stored as "5"; the
                 // port name needs at least three characters.
                 xmlWriter.WriteString(comboCOM.Text.Substring(3));
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("baudrate");
+                xmlWriter.WriteStartElement(Costanti.XML_BAUDRATE);
                 xmlWriter.WriteString(comboBaud.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("parita");
+                xmlWriter.WriteStartElement(Costanti.XML_PARITA);
                 xmlWriter.WriteString(comboParita.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("databit");
+                xmlWriter.WriteStartElement(Costanti.XML_DATABIT);
                 xmlWriter.WriteString(comboDataBit.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("stopbit");
+                xmlWriter.WriteStartElement(Costanti.XML_STOPBIT);
                 xmlWriter.WriteString(comboStopBit.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("id");
+                xmlWriter.WriteStartElement(Costanti.XML_ID);
                 xmlWriter.WriteString(cmbId.Text);
                 xmlWriter.WriteEndElement();
 
-                xmlWriter.WriteStartElement("lingua");
+                xmlWriter.WriteStartElement(Costanti.XML_LINGUA);
                 // The language is saved as its list index, not its text; with nothing selected this
                 // writes -1.
                 xmlWriter.WriteString(comboLingua.SelectedIndex.ToString());
@@ -326,7 +326,7 @@ namespace MiteRel
 
             if (chkPosizionatore.Checked)
             {
-                pathCfgFile += " Pos";
+                pathCfgFile += Costanti.XML_FILE_POSIZ;
             }
 
             pathCfgFile += ".xml";
