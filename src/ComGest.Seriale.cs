@@ -592,7 +592,7 @@ namespace MiteRel
 
             for (int i = 0; i < (com_data.rx_len+com_data.rx_prec); i++)
             {
-                if (comport.IsOpen == true)
+                if (comport.IsOpen)
                 {
                     byte c = Convert.ToByte(comport.ReadByte());
                     if (i < RX_BUF_DIM)

@@ -59,7 +59,7 @@ namespace MiteRel
 			TextBox t = sender as TextBox;
 			if (t == null)
 				return;
-			Keys tasto = e == null ? Keys.Enter : (Keys)(int)e.KeyChar;
+			Keys tasto = e == null ? Keys.Enter : (Keys)e.KeyChar;
 			if (tasto != Keys.Enter && tasto != Keys.Escape)
 				return;
 			if (e != null)

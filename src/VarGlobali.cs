@@ -187,9 +187,9 @@ namespace MiteRel
 		public static tabEeprom Eeprom;
 		public static Miscel misc;			//tutti i metodi utilizzati spesso in classi diverse (click quaneza, click pannello ecc)
 		public static ContextMenu mainMenu1;
-		public static Label temp_label_t_enable_stato;
-		public static Label temp_label_v_enable_stato;
-		public static Label temp_label_tar_offset;
+		public static Label label_t_enable_stato;
+		public static Label label_v_enable_stato;
+		public static Label label_tar_offset;
 		
 		
 		

@@ -11,7 +11,6 @@ namespace MiteRel
 	/// </summary>
 	public class tabComandi : System.Windows.Forms.Form
 	{
-		// state
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.Label label_sw_v_enable;
 		private System.Windows.Forms.Label label_cmd_v_enable;
@@ -111,9 +110,9 @@ namespace MiteRel
 
 			// These labels are published through VarGlobali so that aggiorna_comandi updates this
 			// tab's status labels through the globals.
-			VarGlobali.temp_label_t_enable_stato = t_enable_stato;
-			VarGlobali.temp_label_v_enable_stato = v_enable_stato;
-			VarGlobali.temp_label_tar_offset = taratura_stato;
+			VarGlobali.label_t_enable_stato = t_enable_stato;
+			VarGlobali.label_v_enable_stato = v_enable_stato;
+			VarGlobali.label_tar_offset = taratura_stato;
 		}
 		#endregion
 		
@@ -1488,7 +1487,7 @@ namespace MiteRel
 		{
 			// i is the 1-based parameter number. The on/off labels are recoloured from its 16-bit
 			// value.
-			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i-1].valore, 16,VarGlobali.label_abil_seq_on,VarGlobali.label_abil_seq_off); 
+			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i-1].valore, Costanti.NUM_ABIL_SEQ,VarGlobali.label_abil_seq_on,VarGlobali.label_abil_seq_off); 
 			VarGlobali.misc.aggiorna_parametro(i);
 		}
 		#endregion
@@ -1503,7 +1502,6 @@ namespace MiteRel
 		
 		private void btnAbilSeqScrivi_Click(object sender, System.EventArgs e) 
 		{
-			Button btn=(Button)sender;
 			// An index_abil_seq of 0 means no sequence-enable parameter is set, so nothing is
 			// written.
 			if (VarGlobali.index_abil_seq==0)
@@ -1517,7 +1515,7 @@ namespace MiteRel
 			// The mask is rebuilt from which on-labels are LightGreen, so the label colour is the
 			// only record of the pending selection. Changing that colour in the click handlers
 			// would change the value written.
-			val=VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_abil_seq_on,16,System.Drawing.Color.LightGreen);
+			val=VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_abil_seq_on,Costanti.NUM_ABIL_SEQ,System.Drawing.Color.LightGreen);
 			i=VarGlobali.index_abil_seq;
 			VarGlobali.agg_abil_seq=1;
 			lbl_abil_seq.BackColor = System.Drawing.SystemColors.Control;
@@ -1525,8 +1523,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(i,ref p,ref k);	
 			//Valore maschera
 			string temp;
-			temp=System.Convert.ToString(val);
-			temp=String.Format("{0}", val.ToString("x"));
+			temp=val.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1554,7 +1551,7 @@ namespace MiteRel
 			VarGlobali.label_abil_seq_on[index].BackColor = System.Drawing.Color.DarkGray;
 			VarGlobali.label_abil_seq_off[index].BackColor = System.Drawing.Color.LightGreen;
 			//Calcola nuovo valore
-			val=VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_abil_seq_on,16,System.Drawing.Color.LightGreen);
+			val=VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_abil_seq_on,Costanti.NUM_ABIL_SEQ,System.Drawing.Color.LightGreen);
 			i=VarGlobali.index_abil_seq;
 			// The new mask goes into param_az straight away but is only sent to the drive when
 			// Scrivi is pressed. Annulla just clears the pending flag and restores the colours.
@@ -1581,7 +1578,7 @@ namespace MiteRel
 			VarGlobali.label_abil_seq_on[index].BackColor = System.Drawing.Color.LightGreen;
 			VarGlobali.label_abil_seq_off[index].BackColor = System.Drawing.Color.DarkGray;
 			//Calcola nuovo valore
-			val=VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_abil_seq_on,16,System.Drawing.Color.LightGreen);
+			val=VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_abil_seq_on,Costanti.NUM_ABIL_SEQ,System.Drawing.Color.LightGreen);
 			i=VarGlobali.index_abil_seq;
 			VarGlobali.param_az[i-1].valore=val;
 			VarGlobali.misc.aggiorna_parametro(i);
@@ -1617,8 +1614,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(i,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			// The command is written as uppercase hex into the main parameter grid cell for this
 			// parameter, for example 22 becomes "16". It is then sent by raising that cell's
@@ -1634,8 +1630,6 @@ namespace MiteRel
 			int p=0;
 			int k=0;
     		tb_riferimento.Text = System.Convert.ToString(trackbar_rif_dig.Value);
-			int val;
-			val=VarGlobali.comandi_az[3].parametro_byte;
 			//CalcolaPag
 			VarGlobali.misc.calcola_pagina(VarGlobali.comandi_az[3].parametro_byte,ref p,ref k);	
 			// The slider value is written in decimal, not hex. It is the percentage itself, with
@@ -1650,7 +1644,7 @@ namespace MiteRel
 			if (e==null)
 				keyCode = Keys.Enter;
 			else
-				keyCode=(Keys)(int)e.KeyChar;
+				keyCode=(Keys)e.KeyChar;
 			switch (keyCode)
 			{
 				case Keys.Enter:
@@ -1692,7 +1686,7 @@ namespace MiteRel
 			if (e==null)
 				keyCode = Keys.Enter;
 			else
-				keyCode=(Keys)(int)e.KeyChar;
+				keyCode=(Keys)e.KeyChar;
 			switch (keyCode)
 			{
 				case Keys.Enter:
@@ -1700,7 +1694,7 @@ namespace MiteRel
 					return;
 				VarGlobali.misc.calcola_pagina(VarGlobali.comandi_az[4].parametro_byte,ref p,ref k);
 				// The text is passed on as typed, with no parsing or range check here.
-				VarGlobali.txt_val_att[p,k].Text=System.Convert.ToString(tb_periodo_oq.Text);
+				VarGlobali.txt_val_att[p,k].Text=tb_periodo_oq.Text;
 				//Evento
 				VarGlobali.MainForm.txt_val_KeyPress(VarGlobali.txt_val_att[p,k],null);
 				break;
@@ -1739,8 +1733,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(j,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1773,8 +1766,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(j,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1806,8 +1798,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(j,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1839,8 +1830,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(j,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1872,8 +1862,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(j,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1905,8 +1894,7 @@ namespace MiteRel
 			VarGlobali.misc.calcola_pagina(j,ref p,ref k);	
 			//Valore nuovo
 			string temp;
-			temp=System.Convert.ToString(_out);
-			temp=String.Format("{0}", _out.ToString("x"));
+			temp=_out.ToString("x");
 			temp=temp.ToUpper();
 			VarGlobali.txt_val_att[p,k].Text=temp;
 			//Evento
@@ -1939,13 +1927,13 @@ namespace MiteRel
 				stato&= mask;
 				if(stato == mask)
 				{
-					VarGlobali.temp_label_t_enable_stato.BackColor = System.Drawing.Color.LightGreen;
-					VarGlobali.temp_label_t_enable_stato.Text = "On";
+					VarGlobali.label_t_enable_stato.BackColor = System.Drawing.Color.LightGreen;
+					VarGlobali.label_t_enable_stato.Text = Costanti.STR_ON;
 				}
 				else
 				{
-					VarGlobali.temp_label_t_enable_stato.BackColor = System.Drawing.Color.Red;
-					VarGlobali.temp_label_t_enable_stato.Text = "Off";
+					VarGlobali.label_t_enable_stato.BackColor = System.Drawing.Color.Red;
+					VarGlobali.label_t_enable_stato.Text = Costanti.STR_OFF;
 				}
 			}
 			
@@ -1958,13 +1946,13 @@ namespace MiteRel
 				stato&= mask;
 				if(stato == mask)
 				{
-					VarGlobali.temp_label_v_enable_stato.BackColor = System.Drawing.Color.LightGreen;
-					VarGlobali.temp_label_v_enable_stato.Text = "On";
+					VarGlobali.label_v_enable_stato.BackColor = System.Drawing.Color.LightGreen;
+					VarGlobali.label_v_enable_stato.Text = Costanti.STR_ON;
 				}
 				else
 				{
-					VarGlobali.temp_label_v_enable_stato.BackColor = System.Drawing.Color.Red;
-					VarGlobali.temp_label_v_enable_stato.Text = "Off";
+					VarGlobali.label_v_enable_stato.BackColor = System.Drawing.Color.Red;
+					VarGlobali.label_v_enable_stato.Text = Costanti.STR_OFF;
 				}
 			}
 			j = VarGlobali.comandi_az[2].esito_byte;
@@ -1978,13 +1966,13 @@ namespace MiteRel
 				{
 					// A set calibration bit shows red, meaning calibration is running. A clear bit
 					// shows green.
-					VarGlobali.temp_label_tar_offset.BackColor = System.Drawing.Color.Red;
-					VarGlobali.temp_label_tar_offset.Text = Costanti.STR_TARATURA_ON[VarGlobali.lingua];
+					VarGlobali.label_tar_offset.BackColor = System.Drawing.Color.Red;
+					VarGlobali.label_tar_offset.Text = Costanti.STR_TARATURA_ON[VarGlobali.lingua];
 				}
 				else
 				{
-					VarGlobali.temp_label_tar_offset.BackColor = System.Drawing.Color.LightGreen;
-					VarGlobali.temp_label_tar_offset.Text = Costanti.STR_TARATURA_OFF[VarGlobali.lingua];
+					VarGlobali.label_tar_offset.BackColor = System.Drawing.Color.LightGreen;
+					VarGlobali.label_tar_offset.Text = Costanti.STR_TARATURA_OFF[VarGlobali.lingua];
 				}
 			}
 		}

@@ -399,7 +399,7 @@ namespace MiteRel
             if (open.ShowDialog() == DialogResult.OK)
             {
                 textFile.Enabled = true;
-                textFile.Text = open.FileName.ToString();
+                textFile.Text = open.FileName;
                 // path task di default
                 path_firmware = Path.GetDirectoryName(textFile.Text);
             }

@@ -386,7 +386,7 @@ namespace MiteRel
             VarGlobali.MainForm.label_drive.Text = Costanti.STR_LABEL_CONVERTITORE2[VarGlobali.lingua];
 
             // A disposed alarm window is skipped rather than re-initialised.
-            if (VarGlobali.AllarmiWin.IsDisposed == false)
+            if (!VarGlobali.AllarmiWin.IsDisposed)
             {
                 VarGlobali.AllarmiWin.Init();
             }

@@ -50,7 +50,7 @@ namespace MiteRel.Tests
             AzionamentoSimulato.Parametri[VarGlobali.index_pos - 1] = 0x8000;
             Assert.True(Programma.Attendi(() => VarGlobali.label_stato_on[15].BackColor.ToArgb() == Color.LightGreen.ToArgb()
                                                 && VarGlobali.label_posiz_on[0].BackColor.ToArgb() == Color.LightGreen.ToArgb()
-                                                && VarGlobali.temp_label_t_enable_stato.Text == Costanti.STR_ON));
+                                                && VarGlobali.label_t_enable_stato.Text == Costanti.STR_ON));
             // A settings row with pending edits keeps what the user set.
             VarGlobali.agg_impost = 0;
             try
