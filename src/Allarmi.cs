@@ -98,7 +98,7 @@ namespace MiteRel
 
 		public void InitWin()
 		{
-			// The language is cast to int and used as an index into each string table, so every
+			// The language is used as an index into each string table, so every
 			// table needs an entry for every language value.
 			this.Text = "Nordvale Systems - " + Costanti.STR_MENU_ALLARMI[VarGlobali.lingua];
 			// The headings are written to the form held in VarGlobali.AllarmiWin, while the title

@@ -240,9 +240,9 @@ namespace MiteRel
             // alm_mem_prec to 0, so a nonzero value read after a reset repaints again.
             if (parmem != VarGlobali.alm_mem_prec)
             {
-                for (int il_ = 0; il_ < 16; il_++)
+                for (int bit = 0; bit < Costanti.NUM_ALLARMI; bit++)
                 {
-                    test_alm(VarGlobali.misc.test_msk(parmem, VarGlobali.msk_val[il_]), VarGlobali.label_allarmi_mem[il_], VarGlobali.label_allarmi_win_mem[il_]);
+                    test_alm(VarGlobali.misc.test_msk(parmem, VarGlobali.msk_val[bit]), VarGlobali.label_allarmi_mem[bit], VarGlobali.label_allarmi_win_mem[bit]);
                 }
                 VarGlobali.alm_mem_prec = parmem;
             }
@@ -259,9 +259,9 @@ namespace MiteRel
             // alarm indicator below is still updated on every call.
             if (paratt != VarGlobali.alm_att_prec)
             {
-                for (int il_ = 0; il_ < 16; il_++)
+                for (int bit = 0; bit < Costanti.NUM_ALLARMI; bit++)
                 {
-                    test_alm(VarGlobali.misc.test_msk(paratt, VarGlobali.msk_val[il_]), VarGlobali.label_allarmi_att[il_], VarGlobali.label_allarmi_win_att[il_]);
+                    test_alm(VarGlobali.misc.test_msk(paratt, VarGlobali.msk_val[bit]), VarGlobali.label_allarmi_att[bit], VarGlobali.label_allarmi_win_att[bit]);
                 }
 
                 VarGlobali.alm_att_prec = paratt;
@@ -300,7 +300,7 @@ namespace MiteRel
         /// </summary>
         private void copiaAllarmi()
         {
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Costanti.NUM_ALLARMI; i++)
             {
                 VarGlobali.label_allarmi_win_att[i].BackColor = VarGlobali.label_allarmi_att[i].BackColor;
                 VarGlobali.label_allarmi_win_mem[i].BackColor = VarGlobali.label_allarmi_mem[i].BackColor;

@@ -310,7 +310,7 @@ namespace MiteRel
             while (VarGlobali.main_stato_nuovo != 0) Application.DoEvents();
             // Wait until the state machine is idle, request state 10 while the erase message
             // shows, then pump messages until it returns to 0.
-            VarGlobali.main_stato_nuovo = 10;
+            VarGlobali.main_stato_nuovo = (byte)Costanti.main_st.ST_FW_WRITE_START_TX;
             do { Application.DoEvents(); }
             while (VarGlobali.main_stato_nuovo != 0);
             label_fw_avviso.Text = Costanti.STR_CARICAMENTO_FLASH[VarGlobali.lingua];
@@ -330,16 +330,15 @@ namespace MiteRel
                 Application.DoEvents();
                 // DoEvents lets the timer and Annulla run. op_stato 1 ends with success, 2 with a
                 // handshake timeout.
-                byte st = VarGlobali.op_stato;
-                switch (st)
+                switch (VarGlobali.op_stato)
                 {
                     // conferma sul frame ricevuto
-                    case 1:
+                    case (byte)Costanti.op_stato_st.OP_TERMINATA:
                         fine = 1;
                         break;
 
                     // timeout handshake
-                    case 2:
+                    case (byte)Costanti.op_stato_st.OP_ANNULLATA:
                         fine = 2;
                         break;
                 }
@@ -347,7 +346,7 @@ namespace MiteRel
                 if (flagAnnulla != 0) fine = flagAnnulla;
             }
             VarGlobali.updTimer.Interval = 200;
-            while (VarGlobali.main_stato != 2) Application.DoEvents();
+            while (VarGlobali.main_stato != (byte)Costanti.main_st.ST_NORMALE) Application.DoEvents();
             // Reset so the next upload starts with no result pending.
             VarGlobali.op_stato = 0;
 
@@ -357,7 +356,6 @@ namespace MiteRel
                 // fine caricamento
                 case 1:
                     progbar.Value = progbar.Maximum;
-                    label_load.Text = Costanti.STR_FINE_UPLOAD[VarGlobali.lingua];
                     label_load.Text = Costanti.STR_FINE_UPLOAD[VarGlobali.lingua];
                     label_fw_avviso.Text = Costanti.STR_TURN_OFF_ON[VarGlobali.lingua];
                     btnSelezione.Enabled = true;

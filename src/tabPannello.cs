@@ -20,7 +20,7 @@ namespace MiteRel
         }
 
         /// <summary>
-        /// lingua is cast to int and used as an index, so every label array needs an entry for each
+        /// lingua is used as an index, so every label array needs an entry for each
         /// language.
         /// </summary>
         public void Init()
@@ -286,7 +286,7 @@ namespace MiteRel
             // The mask is rebuilt from the whole row of 16 "on" labels that are LightGreen, rather
             // than by flipping one bit. This keeps the value equal to what is shown even after
             // several clicks.
-            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, 16, Color.LightGreen);
+            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, Costanti.NUM_IMPOSTAZIONI, Color.LightGreen);
             // The edited value goes into the parameter table right away, before Write is pressed.
             // Cancel does not change this entry or the label colours.
             VarGlobali.param_az[VarGlobali.index_imp - 1].valore = maschera;
@@ -312,7 +312,7 @@ namespace MiteRel
             VarGlobali.label_impostazioni_on[index].BackColor = Color.DarkGray;
             VarGlobali.label_impostazioni_off[index].BackColor = Color.LightGreen;
 
-            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, 16, Color.LightGreen);
+            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, Costanti.NUM_IMPOSTAZIONI, Color.LightGreen);
             VarGlobali.param_az[VarGlobali.index_imp - 1].valore = maschera;
             VarGlobali.misc.aggiorna_parametro(VarGlobali.index_imp);
 
@@ -339,7 +339,7 @@ namespace MiteRel
             VarGlobali.label_stato_dsp_on[index].BackColor = Color.LightGreen;
             VarGlobali.label_stato_dsp_off[index].BackColor = Color.DarkGray;
 
-            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, 16, Color.LightGreen);
+            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, Costanti.NUM_STATO_DSP, Color.LightGreen);
             // The DSP mask is stored in the parameter table at once, the same way as for the
             // settings row.
             VarGlobali.param_az[VarGlobali.index_stato_dsp - 1].valore = maschera;
@@ -364,7 +364,7 @@ namespace MiteRel
             VarGlobali.label_stato_dsp_on[index].BackColor = Color.DarkGray;
             VarGlobali.label_stato_dsp_off[index].BackColor = Color.LightGreen;
 
-            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, 16, Color.LightGreen);
+            int maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, Costanti.NUM_STATO_DSP, Color.LightGreen);
             VarGlobali.param_az[VarGlobali.index_stato_dsp - 1].valore = maschera;
             VarGlobali.misc.aggiorna_parametro(VarGlobali.index_stato_dsp);
 
@@ -394,7 +394,6 @@ namespace MiteRel
         {
             if (VarGlobali.index_imp == 0)
                 return;
-            Button btn = (Button)sender;
             int a_config = 0, maschera = 0;
             int pagina = 0;
             int riga = 0;
@@ -404,7 +403,7 @@ namespace MiteRel
             // repeat the write.
             btnAnnullaImpost.Enabled = btnScriviImpost.Enabled = false;
 
-            maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, 16, Color.LightGreen);
+            maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_impostazioni_on, Costanti.NUM_IMPOSTAZIONI, Color.LightGreen);
 
             // The target cell is the one of index_imp, the row the mask came from.
             a_config = VarGlobali.index_imp;
@@ -416,8 +415,7 @@ namespace MiteRel
             // This turns the parameter number into the page and row of the txt_val_att grid that
             // shows it.
             VarGlobali.misc.calcola_pagina(a_config, ref pagina, ref riga);
-            string sMaschera = Convert.ToString(maschera);
-            sMaschera = string.Format("{0}", maschera.ToString("x"));
+            string sMaschera = maschera.ToString("x");
             // The value is written as uppercase hex with no padding. For example, mask 4660
             // becomes "1234", 10 becomes "A" and 0 becomes "0".
             sMaschera = sMaschera.ToUpper();
@@ -432,14 +430,13 @@ namespace MiteRel
         {
             if (VarGlobali.index_stato_dsp == 0)
                 return;
-            Button btn = (Button)sender;
             int a_config = 0, maschera = 0;
             int pagina = 0;
             int riga = 0;
 
             btnAnnullaDSP.Enabled = btnScriviDSP.Enabled = false;
 
-            maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, 16, Color.LightGreen);
+            maschera = VarGlobali.misc.CalcolaMascheraLabel(VarGlobali.label_stato_dsp_on, Costanti.NUM_STATO_DSP, Color.LightGreen);
 
             // Like the settings Write, the DSP Write looks up the cell from the same index used to
             // read the row.
@@ -450,8 +447,7 @@ namespace MiteRel
 
 
             VarGlobali.misc.calcola_pagina(a_config, ref pagina, ref riga);
-            string sMaschera = Convert.ToString(maschera);
-            sMaschera = string.Format("{0}", maschera.ToString("x"));
+            string sMaschera = maschera.ToString("x");
             // This uses the same uppercase, unpadded hex as the settings Write, so 255 becomes
             // "FF".
             sMaschera = sMaschera.ToUpper();
@@ -468,7 +464,7 @@ namespace MiteRel
             // i is a 1-based parameter number and must be at least 1. The stored value is cast to
             // int and shown as 16 on/off pairs.
             int maschera = (int)VarGlobali.param_az[i - 1].valore;
-            VarGlobali.misc.aggiorna_visualizzazione(maschera, 16, VarGlobali.label_posiz_on, VarGlobali.label_posiz_off);
+            VarGlobali.misc.aggiorna_visualizzazione(maschera, Costanti.NUM_POSIZIONATORE, VarGlobali.label_posiz_on, VarGlobali.label_posiz_off);
             VarGlobali.misc.aggiorna_parametro(i);
         }
 
@@ -479,7 +475,7 @@ namespace MiteRel
         public void aggiorna_label_impostazioni(int i)
         {
             int maschera = (int)VarGlobali.param_az[i - 1].valore;
-            VarGlobali.misc.aggiorna_visualizzazione(maschera, 16, VarGlobali.label_impostazioni_on, VarGlobali.label_impostazioni_off);
+            VarGlobali.misc.aggiorna_visualizzazione(maschera, Costanti.NUM_IMPOSTAZIONI, VarGlobali.label_impostazioni_on, VarGlobali.label_impostazioni_off);
             VarGlobali.misc.aggiorna_parametro(i);
         }
 
@@ -490,7 +486,7 @@ namespace MiteRel
         public void aggiorna_label_stato_micro(int i)
         {
             int maschera = (int)VarGlobali.param_az[i - 1].valore;
-            VarGlobali.misc.aggiorna_visualizzazione(maschera, 16, VarGlobali.label_stato_micro_on, VarGlobali.label_stato_micro_off);
+            VarGlobali.misc.aggiorna_visualizzazione(maschera, Costanti.NUM_STATO_MICRO, VarGlobali.label_stato_micro_on, VarGlobali.label_stato_micro_off);
             VarGlobali.misc.aggiorna_parametro(i);
         }
 
@@ -500,7 +496,7 @@ namespace MiteRel
         public void aggiorna_label_stato_dsp(int i)
         {
             int maschera = (int)VarGlobali.param_az[i - 1].valore;
-            VarGlobali.misc.aggiorna_visualizzazione(maschera, 16, VarGlobali.label_stato_dsp_on, VarGlobali.label_stato_dsp_off);
+            VarGlobali.misc.aggiorna_visualizzazione(maschera, Costanti.NUM_STATO_DSP, VarGlobali.label_stato_dsp_on, VarGlobali.label_stato_dsp_off);
             VarGlobali.misc.aggiorna_parametro(i);
         }
 

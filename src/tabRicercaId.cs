@@ -65,7 +65,7 @@ namespace MiteRel
             VarGlobali.MainForm.lbl_stato.Text = Costanti.STR_ATTENDERE[VarGlobali.lingua];
             VarGlobali.MainForm.lbl_stato.BackColor = Color.Yellow;
             // Start sets main_stato to 3; cancel sets it back to 2.
-            VarGlobali.main_stato = 3;
+            VarGlobali.main_stato = (byte)Costanti.main_st.ST_RICERCA_ID_TX;
             // id_search stays 0 during the search until IdTrovato stores the found id.
             VarGlobali.id_search = 0;
         }
@@ -77,12 +77,12 @@ namespace MiteRel
             this.btnAnnulla.Enabled = false;
             this.label_operazione_ricerca.Text = Costanti.STR_CANCELLATA[VarGlobali.lingua];
             this.label_num_id.Text = "---";
-            VarGlobali.main_stato = 2;
+            VarGlobali.main_stato = (byte)Costanti.main_st.ST_NORMALE;
             // Cancel does not restore the previous id: it always stores 20 and sends it to the
             // device through IdeSet.
-            VarGlobali.id_search = 20;
+            VarGlobali.id_search = Costanti.IDE_STD;
             VarGlobali.cm.IdeSet(VarGlobali.id_search);
-            VarGlobali.updVisual = 0xff;
+            VarGlobali.updVisual = (int)Costanti.update.UPD_NONE;
             VarGlobali.updTimer.Enabled = true;
         }
 

@@ -84,19 +84,19 @@ namespace MiteRel
 		/// </summary>
 		public void aggiorna_label_conf(int i)
 		{
-			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i - 1].valore, 16, VarGlobali.label_conf_on, VarGlobali.label_conf_off);
+			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i - 1].valore, Costanti.NUM_CONFIG, VarGlobali.label_conf_on, VarGlobali.label_conf_off);
 			VarGlobali.misc.aggiorna_parametro(i);
 		}
 
 		public void aggiorna_label_stato(int i)
 		{
-			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i - 1].valore, 16, VarGlobali.label_stato_on, VarGlobali.label_stato_off);
+			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i - 1].valore, Costanti.NUM_STATO, VarGlobali.label_stato_on, VarGlobali.label_stato_off);
 			VarGlobali.misc.aggiorna_parametro(i);
 		}
 
 		public void aggiorna_label_input(int i)
 		{
-			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i - 1].valore, 16, VarGlobali.label_input_on, VarGlobali.label_input_off);
+			VarGlobali.misc.aggiorna_visualizzazione((int)VarGlobali.param_az[i - 1].valore, Costanti.NUM_INPUT, VarGlobali.label_input_on, VarGlobali.label_input_off);
 			VarGlobali.misc.aggiorna_parametro(i);
 		}
 	}
