@@ -357,7 +357,7 @@ namespace MiteRel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Home";
             this.Deactivate += new System.EventHandler(this.Home_Deactivate);
-            this.Load += new System.EventHandler(this.Allarmi_Load);
+            this.Load += new System.EventHandler(this.Home_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
             this.groupBox3.ResumeLayout(false);

@@ -11,7 +11,7 @@ namespace MiteRel
             InitializeComponent();
             return;
         }
-        private void Allarmi_Load(object sender, EventArgs e)
+        private void Home_Load(object sender, EventArgs e)
         {
         }
         public void Init()

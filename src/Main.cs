@@ -130,12 +130,12 @@ namespace MiteRel
 					int y = Costanti.LOC_LABEL_INDEX_COL1_Y + (r % 16) * Costanti.CONST_20;
 					VarGlobali.label_index[r, p] = etichetta(pag[p], col2 ? Costanti.LOC_LABEL_INDEX_COL2_X : Costanti.LOC_LABEL_INDEX_COL1_X, y, Costanti.SIZE_LABEL_L, Costanti.SIZE_LABEL_H);
 					VarGlobali.label_index[r, p].TextAlign = ContentAlignment.MiddleRight;
-					VarGlobali.label_index[r, p].Text = Convert.ToString(p * 32 + r + 1);
+					VarGlobali.label_index[r, p].Text = Convert.ToString(p * Costanti.NUM_PARAM_PER_PAG_32 + r + 1);
 					VarGlobali.label_param[r, p] = etichetta(pag[p], col2 ? Costanti.LOC_PARAM_INDEX_COL2_X : Costanti.LOC_PARAM_INDEX_COL1_X, y, Costanti.SIZE_PARAM_L, Costanti.SIZE_PARAM_H);
 					TextBox t = new TextBox();
 					t.Location = new Point(col2 ? Costanti.LOC_TXT_VAL_INDEX_COL2_X : Costanti.LOC_TXT_VAL_INDEX_COL1_X, y);
 					t.Size = new Size(Costanti.SIZE_TXT_VAL_L, Costanti.SIZE_TXT_VAL_H);
-					t.Tag = p * 32 + r + 1;
+					t.Tag = p * Costanti.NUM_PARAM_PER_PAG_32 + r + 1;
 					t.KeyPress += txt_val_KeyPress;
 					t.Enter += txt_val_Enter;
 					pag[p].Controls.Add(t);

@@ -271,9 +271,9 @@ namespace MiteRel
 				                Costanti.STR_ATTENZIONE[VarGlobali.lingua], MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-			string[] numero = new string[128], descr = new string[128], val = new string[128], um = new string[128],
-			         prot = new string[128], dec = new string[128], max = new string[128], min = new string[128],
-			         fatt = new string[128], conv = new string[128];
+			string[] numero = new string[Costanti.NUM_PARAM_AZ], descr = new string[Costanti.NUM_PARAM_AZ], val = new string[Costanti.NUM_PARAM_AZ], um = new string[Costanti.NUM_PARAM_AZ],
+			         prot = new string[Costanti.NUM_PARAM_AZ], dec = new string[Costanti.NUM_PARAM_AZ], max = new string[Costanti.NUM_PARAM_AZ], min = new string[Costanti.NUM_PARAM_AZ],
+			         fatt = new string[Costanti.NUM_PARAM_AZ], conv = new string[Costanti.NUM_PARAM_AZ];
 
 			sezione_read_param(path, numero, descr, val, um, prot, dec, max, min, fatt, conv);
 			for (int i = 0; i < Costanti.NUM_PARAM_AZ; i++)
@@ -338,7 +338,7 @@ namespace MiteRel
 			sezione_read_conf(path, Costanti.XML_VOCE_ABIL_SEQ, Costanti.XML_INDEX_ABIL_SEQ, descr, ref VarGlobali.index_abil_seq);
 			testi(descr, VarGlobali.label_abil_seq);
 
-			string[] indice = new string[128], tipo = new string[128], step = new string[128];
+			string[] indice = new string[Costanti.NUM_PARAM_AZ], tipo = new string[Costanti.NUM_PARAM_AZ], step = new string[Costanti.NUM_PARAM_AZ];
 			gauge_read_conf(path, indice, tipo, numero, max, min, step, descr, um);
 			for (int k = 0; k < Costanti.NUM_GAUGE; k++)
 			{

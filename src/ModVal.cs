@@ -79,7 +79,7 @@ namespace MiteRel
              * Esc   - l'operazione è stata cancellata.
              */
             
-            switch ((char)e.KeyChar)
+            switch (e.KeyChar)
             {
                 // Enter and Escape set DialogResult, which ends a ShowDialog call; other keys
                 // reach the text box as typed.

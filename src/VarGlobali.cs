@@ -282,9 +282,9 @@ namespace MiteRel
 		public static Label[] label_allarmi_win_mem = new Label[32]; //allarme memorizzato finestra aperta
 		
 		//home setinh
-		public static GroupBox[] gb_home_win = new GroupBox[7];		
-		public static Label[] label_home_win_str = new Label[7];		//visualizzaz della str nelle home settings
-		public static SevenSegmentArray[] ssa_home = new SevenSegmentArray[7];				//seven segments
+		public static GroupBox[] gb_home_win = new GroupBox[Costanti.NUM_GAUGE];		
+		public static Label[] label_home_win_str = new Label[Costanti.NUM_GAUGE];		//visualizzaz della str nelle home settings
+		public static SevenSegmentArray[] ssa_home = new SevenSegmentArray[Costanti.NUM_GAUGE];				//seven segments
 		
 		//stati 
 		public static Label[] label_stato_micro = new Label[Costanti.NUM_STATO_MICRO]; 		//label di nomi stati

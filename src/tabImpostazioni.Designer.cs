@@ -428,7 +428,7 @@ namespace MiteRel
             this.Name = "tabImpostazioni";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "tabInfo";
-            this.Load += new System.EventHandler(this.tabInfo_Load);
+            this.Load += new System.EventHandler(this.tabImpostazioni_Load);
             this.gb_param_seriale.ResumeLayout(false);
             this.gb_parita.ResumeLayout(false);
             this.gb_bit_dato.ResumeLayout(false);

@@ -51,7 +51,7 @@ namespace MiteRel
             btnResetConnessione.Enabled = false;
         }
 
-        private void tabInfo_Load(object sender, EventArgs e)
+        private void tabImpostazioni_Load(object sender, EventArgs e)
         {
 
         }

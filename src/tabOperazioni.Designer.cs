@@ -109,7 +109,7 @@ namespace MiteRel
             this.Controls.Add(this.btnCreaFileAz);
             this.Name = "tabOperazioni";
             this.Text = "tabInfo";
-            this.Load += new System.EventHandler(this.tabInfo_Load);
+            this.Load += new System.EventHandler(this.tabOperazioni_Load);
             this.ResumeLayout(false);
         }
 

@@ -10,7 +10,7 @@ namespace MiteRel
             InitializeComponent();
         }
 
-        private void tabInfo_Load(object sender, EventArgs e)
+        private void tabOperazioni_Load(object sender, EventArgs e)
         {
             
         }
@@ -34,7 +34,7 @@ namespace MiteRel
 
         private void btnEeprom_Click(object sender, EventArgs e)
         {
-            VarGlobali.MainForm.tabControl.SelectedIndex = 16;
+            VarGlobali.MainForm.tabControl.SelectedIndex = Costanti.TAB_EEPROM;
             VarGlobali.MainForm.label_sezione.Text = Costanti.STR_EEPROM[VarGlobali.lingua];
             VarGlobali.Eeprom.Init();
             VarGlobali.Eeprom.Show(); 
@@ -43,7 +43,7 @@ namespace MiteRel
 
         private void btnAggProg_Click(object sender, EventArgs e)
         {
-            VarGlobali.MainForm.tabControl.SelectedIndex = 15;
+            VarGlobali.MainForm.tabControl.SelectedIndex = Costanti.TAB_AGGIORNA_APP;
             VarGlobali.MainForm.label_sezione.Text = Costanti.STR_AGGIORNA_APPL[VarGlobali.lingua];
             VarGlobali.AggiornaApp.Init();
             VarGlobali.AggiornaApp.Show(); 
@@ -82,7 +82,7 @@ namespace MiteRel
 
             if (result == DialogResult.Yes)
             {
-                VarGlobali.MainForm.tabControl.SelectedIndex = 14;
+                VarGlobali.MainForm.tabControl.SelectedIndex = Costanti.TAB_FIRMWARE;
                 VarGlobali.MainForm.label_sezione.Text = Costanti.STR_FORM_LOAD[VarGlobali.lingua];
                 VarGlobali.Firmware.Init();
                 VarGlobali.Firmware.Show();
