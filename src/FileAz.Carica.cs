@@ -401,7 +401,7 @@ namespace MiteRel
                         
             // The starting folder is placed under the program folder; RestoreDirectory puts the
             // process working directory back after the dialog closes.
-            openFileDialog1.InitialDirectory = Application.StartupPath+"\\azionamenti\\azionamenti.xml\\";
+            openFileDialog1.InitialDirectory = Application.StartupPath + Costanti.FILE_AZIONAMENTI + "\\";
             openFileDialog1.Filter = "Tutti i file (*.*)|*.*|File Xml (*.xml)|*.xml";
             openFileDialog1.FilterIndex = 2;
             openFileDialog1.RestoreDirectory = true;

@@ -191,7 +191,7 @@ namespace MiteRel
         /// Static, so it is shared by every instance. It is updated to the folder of the last
         /// chosen file, so the next dialog opens there.
         /// </summary>
-        static private string path_firmware = Application.StartupPath + "\\azionamenti\\";
+        static private string path_firmware = Application.StartupPath + Costanti.FOLDER_AZIONAMENTI + "\\";
 
         private void tabFirmware_Load(object sender, EventArgs e)
         {

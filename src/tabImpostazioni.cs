@@ -93,7 +93,7 @@ namespace MiteRel
         public void btnRilevaSeriali_Click(object sender, EventArgs e)
         {
             int i = 0;
-            string[] stringComPort = new string[128];
+            string[] stringComPort;
 
             comboCOM.Items.Clear();
 
@@ -125,7 +125,6 @@ namespace MiteRel
 
             // The new id is written to the drive at its old id, then the link moves to the new one.
             VarGlobali.txt_val_att[VarGlobali.index_id_pag, VarGlobali.index_id_pos].Text = cmbId.Text;
-            VarGlobali.MainForm.lbl_id.Text = cmbId.Text;
             VarGlobali.MainForm.txt_val_KeyPress(VarGlobali.txt_val_att[VarGlobali.index_id_pag, VarGlobali.index_id_pos], null);
             VarGlobali.cm.IdeSet(VarGlobali.id_search);
         }
@@ -296,7 +295,7 @@ namespace MiteRel
         private void text_polling_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace get through; every other key is swallowed.
-            e.Handled = Char.IsDigit(e.KeyChar) ? false : e.KeyChar == (char)Keys.Back ? false : true;
+            e.Handled = !(Char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back);
         }
 
         private void cmbProtocollo_SelectedIndexChanged(object sender, EventArgs e)
@@ -322,14 +321,14 @@ namespace MiteRel
 
             // A drive named M1 with the positioner checked gives StartupPath\azionamenti\Default
             // M1 Pos.xml; unchecked gives Default M1.xml.
-            pathCfgFile = Application.StartupPath + "\\azionamenti\\Default " + cmbSelAzionamento.Text;
+            pathCfgFile = Application.StartupPath + Costanti.FILE_DEFAULT + cmbSelAzionamento.Text;
 
             if (chkPosizionatore.Checked)
             {
                 pathCfgFile += Costanti.XML_FILE_POSIZ;
             }
 
-            pathCfgFile += ".xml";
+            pathCfgFile += Costanti.EXT_XML;
 
             VarGlobali.misc.CaricaFile(pathCfgFile, 0);
             btnImposta.Enabled = true;

@@ -60,7 +60,7 @@ namespace MiteRel
             if (OF.ShowDialog() == DialogResult.OK)
             {
                 string sourceFile = OF.FileName;
-                string targetPath = Application.StartupPath + @"\azionamenti\" + OF.SafeFileName;
+                string targetPath = Application.StartupPath + Costanti.FOLDER_AZIONAMENTI + "\\" + OF.SafeFileName;
                 
                 try
                 {
