@@ -419,7 +419,7 @@ public class Costanti {
     //--------------------------------------------------
     public const int SIZE_LABEL_L = 56;
     /// <summary>
-    /// Every control in the parameter grid is 20 px high, the same as CONST_20.
+    /// Every control in the parameter grid is 20 px high, the same as LOC_ROW_STEP.
     /// </summary>
     public const int SIZE_LABEL_H = 20;
     public const int SIZE_PARAM_L = 173;
@@ -430,7 +430,7 @@ public class Costanti {
     public const int SIZE_VAL_PREC_H = 20;
     public const int SIZE_TXT_VAL_L = 56;
     public const int SIZE_TXT_VAL_H = 20;
-    public const int CONST_20 = 20;
+    public const int LOC_ROW_STEP = 20;
     public const int LOC_OFFSET = 30;
     /// <summary>
     /// The second column sits exactly 462 px to the right of the first for every kind of control.
@@ -457,10 +457,7 @@ public class Costanti {
     public const int LOC_VAL_PREC_INDEX_COL1_Y = 23;
     public const int LOC_TXT_VAL_INDEX_COL1_X = 274;
     public const int LOC_TXT_VAL_INDEX_COL2_X = 736;
-    /// <summary>
-    /// This is the Y value for the value boxes, even though its name says TST rather than TXT.
-    /// </summary>
-    public const int LOC_TST_VAL_INDEX_COL1_Y = 23;
+    public const int LOC_TXT_VAL_INDEX_COL1_Y = 23;
     //--------------------------------------------------
     // TASTI
     //--------------------------------------------------

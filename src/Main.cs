@@ -127,7 +127,7 @@ namespace MiteRel
 				for (int r = 0; r < Costanti.NUM_PARAM_PER_PAG_32; r++)
 				{
 					bool col2 = r >= 16;
-					int y = Costanti.LOC_LABEL_INDEX_COL1_Y + (r % 16) * Costanti.CONST_20;
+					int y = Costanti.LOC_LABEL_INDEX_COL1_Y + (r % 16) * Costanti.LOC_ROW_STEP;
 					VarGlobali.label_index[r, p] = etichetta(pag[p], col2 ? Costanti.LOC_LABEL_INDEX_COL2_X : Costanti.LOC_LABEL_INDEX_COL1_X, y, Costanti.SIZE_LABEL_L, Costanti.SIZE_LABEL_H);
 					VarGlobali.label_index[r, p].TextAlign = ContentAlignment.MiddleRight;
 					VarGlobali.label_index[r, p].Text = Convert.ToString(p * Costanti.NUM_PARAM_PER_PAG_32 + r + 1);
