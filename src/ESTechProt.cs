@@ -404,7 +404,7 @@ namespace MiteRel
                     for (; par_rimanenti < num_param; par_rimanenti += 2)
                     {
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti] = param[par_rimanenti + 1];
-                        cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 1 + 1];
+                        cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 2];
                     }
                     rx_att = (int)msg_pos.ES_POS_STOP + 2;
                     // The base frame already holds two data bytes. For example, num_param = 33
@@ -435,7 +435,7 @@ namespace MiteRel
                     for (; par_rimanenti < num_param; par_rimanenti += 2)
                     {
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti] = param[par_rimanenti + 1];
-                        cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 1 + 1];
+                        cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 2];
                     }
                     // The XOR follows the num_param data bytes, whether their count is odd or even.
                     par_rimanenti = num_param - 2;
@@ -465,7 +465,7 @@ namespace MiteRel
                     for (; par_rimanenti < num_param; par_rimanenti += 2)
                     {
                         cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti] = param[par_rimanenti + 1];
-                        cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 1 + 1];
+                        cmdbuf[(int)msg_pos.ES_POS_DATA_L + par_rimanenti + 1] = param[par_rimanenti + 2];
                     }
                     // The XOR follows the num_param data bytes, whether their count is odd or even.
                     par_rimanenti = num_param - 2;
